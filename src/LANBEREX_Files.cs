@@ -853,35 +853,35 @@ public class LANBEREX_Files
                     // BytesToFloat.
                     for (k = 0; k < 10; k++)
                     {
-                        customR[k] = BytesToFloat(br.ReadByte(),
+                        customR[k] = Hug.BytesToFloat(br.ReadByte(),
                             br.ReadByte(), br.ReadByte(), br.ReadByte(),
                             br.ReadByte(), br.ReadByte());
                     }
                     for (k = 0; k < 10; k++)
                     {
-                        customPercent[k] = BytesToFloat(br.ReadByte(),
+                        customPercent[k] = Hug.BytesToFloat(br.ReadByte(),
                             br.ReadByte(), br.ReadByte(), br.ReadByte(),
                             br.ReadByte(), br.ReadByte());
                     }
                     for (k = 0; k < 10; k++)
                     {
-                        customDivisor[k] = BytesToFloat(br.ReadByte(),
+                        customDivisor[k] = Hug.BytesToFloat(br.ReadByte(),
                             br.ReadByte(), br.ReadByte(), br.ReadByte(),
                             br.ReadByte(), br.ReadByte());
                     }
                     for (k = 0; k < 10; k++)
                     {
-                        customFlat[k] = BytesToFloat(br.ReadByte(),
+                        customFlat[k] = Hug.BytesToFloat(br.ReadByte(),
                             br.ReadByte(), br.ReadByte(), br.ReadByte(),
                             br.ReadByte(), br.ReadByte());
                     }
-                    minimumPrice = BytesToFloat(br.ReadByte(),
+                    minimumPrice = Hug.BytesToFloat(br.ReadByte(),
                         br.ReadByte(), br.ReadByte(), br.ReadByte(),
                         br.ReadByte(), br.ReadByte());
-                    roundCents = BytesToFloat(br.ReadByte(),
+                    roundCents = Hug.BytesToFloat(br.ReadByte(),
                         br.ReadByte(), br.ReadByte(), br.ReadByte(),
                         br.ReadByte(), br.ReadByte());
-                    inflRate = BytesToFloat(br.ReadByte(),
+                    inflRate = Hug.BytesToFloat(br.ReadByte(),
                         br.ReadByte(), br.ReadByte(), br.ReadByte(),
                         br.ReadByte(), br.ReadByte());
                     color = br.ReadByte();
@@ -1011,23 +1011,23 @@ public class LANBEREX_Files
             bw.Write(listBased);
             for (int i = 0; i < 10; i++)
             {
-                bw.Write(FloatToBytes(customR[i]));
+                bw.Write(Hug.FloatToBytes(customR[i]));
             }
             for (int i = 0; i < 10; i++)
             {
-                bw.Write(FloatToBytes(customPercent[i]));
+                bw.Write(Hug.FloatToBytes(customPercent[i]));
             }
             for (int i = 0; i < 10; i++)
             {
-                bw.Write(FloatToBytes(customDivisor[i]));
+                bw.Write(Hug.FloatToBytes(customDivisor[i]));
             }
             for (int i = 0; i < 10; i++)
             {
-                bw.Write(FloatToBytes(customFlat[i]));
+                bw.Write(Hug.FloatToBytes(customFlat[i]));
             }
-            bw.Write(FloatToBytes(minimumPrice));
-            bw.Write(FloatToBytes(roundCents));
-            bw.Write(FloatToBytes(inflRate));
+            bw.Write(Hug.FloatToBytes(minimumPrice));
+            bw.Write(Hug.FloatToBytes(roundCents));
+            bw.Write(Hug.FloatToBytes(inflRate));
             bw.Write(color);
             bw.Write(backg);
             bw.Write(accentColor);
@@ -1049,69 +1049,6 @@ public class LANBEREX_Files
         {
             Console.Out.WriteLine("LANBEREX_Files file close error");
         }
-    }
-
-    /// <summary>
-    /// Packs a float into the six-byte real layout of the older setup file. Byte 0 holds the
-    /// exponent, bytes 1 and 2 stay zero, bytes 3 and 4 hold the low mantissa bytes, and byte 5
-    /// holds the sign bit plus the top seven mantissa bits. For 1.0f the IEEE bytes are 00 00 80
-    /// 3F, and the result is 129,0,0,0,0,0.
-    /// </summary>
-    private static byte[] FloatToBytes(float inFloat)
-    {
-        byte[] tempByteArray = null;
-        byte[] aByteArray = new byte[6];
-        tempByteArray = BitConverter.GetBytes(inFloat);
-        // The sign comes from bit 7 of the IEEE high byte, and the top seven mantissa bits come
-        // from the IEEE third byte.
-        aByteArray[5] = (byte)((tempByteArray[3] & 128) + (tempByteArray[2] & 127));
-        aByteArray[4] = (byte)tempByteArray[1];
-        aByteArray[3] = (byte)tempByteArray[0];
-        aByteArray[2] = 0;
-        aByteArray[1] = 0;
-        // The eight-bit IEEE exponent is rebuilt from the high byte shifted left one plus bit 7 of
-        // the third byte, then offset by 2. For 1.0f this is 126 + 1 + 2 = 129. BytesToFloat
-        // removes the same offset.
-        aByteArray[0] = (byte)((tempByteArray[3] << 1) + ((tempByteArray[2] & 128) >> 7) + 2);
-        return aByteArray;
-    }
-
-    /// <summary>
-    /// Inverse of FloatToBytes. It takes the six file bytes in file order and returns a single.
-    /// Bytes 1 and 2 are ignored, so any precision stored there is dropped.
-    /// </summary>
-    private static Single BytesToFloat(byte byte0, byte byte1, byte byte2,
-            byte byte3, byte byte4, byte byte5)
-    {
-        byte[] tempByteArray = new byte[4];
-        try
-        {
-            // An exponent byte of 2 or less maps to an IEEE exponent of 0, so such values come
-            // back as zero or a denormal instead of wrapping below zero. For example,
-            // 129,0,0,0,0,0 becomes exponent 127, which gives the IEEE bytes 00 00 80 3F, which is
-            // 1.0f.
-            if (byte0 <= 2)
-            {
-                byte0 = 0;
-            }
-            else
-            {
-                byte0 = (byte)(byte0 - 2);
-            }
-        }
-        catch (System.OverflowException)
-        {
-        }
-        tempByteArray[0] = byte3;
-        tempByteArray[1] = byte4;
-        // The low bit of the adjusted exponent becomes bit 7 of the third IEEE byte, and the top
-        // mantissa bits are joined in below it.
-        tempByteArray[2] = (byte)(((byte0 & 0x01) << 7)
-            + (byte5 & 127));
-        // The sign from byte 5 is joined with the upper seven bits of the adjusted exponent to
-        // form the IEEE high byte.
-        tempByteArray[3] = (byte)((byte5 & 128) + ((byte0 >> 1) & 127));
-        return BitConverter.ToSingle(tempByteArray, 0);
     }
 
     /// <summary>

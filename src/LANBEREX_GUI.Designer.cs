@@ -153,7 +153,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.menuItemHelpUser = new System.Windows.Forms.MenuItem();
         this.menuItemHelpDivider1 = new System.Windows.Forms.MenuItem();
         this.menuItemHelpIxvovoWeb = new System.Windows.Forms.MenuItem();
-        this.menuItemHelpSeldelin = new System.Windows.Forms.MenuItem();
+        this.menuItemHelpHug911 = new System.Windows.Forms.MenuItem();
         this.menuItemHelpUpdates = new System.Windows.Forms.MenuItem();
         this.menuItemHelpDivider2 = new System.Windows.Forms.MenuItem();
         this.menuItemHelpAbout = new System.Windows.Forms.MenuItem();
@@ -1164,7 +1164,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
             this.menuItemHelpUser,
             this.menuItemHelpDivider1,
             this.menuItemHelpIxvovoWeb,
-            this.menuItemHelpSeldelin,
+            this.menuItemHelpHug911,
             this.menuItemHelpUpdates,
             this.menuItemHelpDivider2,
             this.menuItem1,
@@ -1188,11 +1188,11 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.menuItemHelpIxvovoWeb.Text = "Harbor Marine on the web (www.harbormarine.example)";
         this.menuItemHelpIxvovoWeb.Click += new System.EventHandler(this.menuItemHelpHugWeb_click);
         // 
-        // menuItemHelpSeldelin
+        // menuItemHelpHug911
         // 
-        this.menuItemHelpSeldelin.Index = 3;
-        this.menuItemHelpSeldelin.Text = "Support web site (www.support.example)";
-        this.menuItemHelpSeldelin.Click += new System.EventHandler(this.menuItemHelpSeldelin_click);
+        this.menuItemHelpHug911.Index = 3;
+        this.menuItemHelpHug911.Text = "Support web site (www.support.example)";
+        this.menuItemHelpHug911.Click += new System.EventHandler(this.menuItemHelpHug911_click);
         // 
         // menuItemHelpUpdates
         // 

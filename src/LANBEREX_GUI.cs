@@ -221,7 +221,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	[DllImport("Kernel32.dll", SetLastError = true)]
 	static extern bool Beep(uint frequency, uint duration);
 
-	public static bool error = false;
 	static private LANBEREX myLANBEREX;
 	static private LANBEREX_Files myLANBEREX_Files;
 	/// <summary>
