@@ -17,7 +17,7 @@ public partial class LANBEREX_GUI : Form
 			// Construction may set the static error flag, which is cleared first so a stale value
 			// cannot end the run.
 			myLANBEREX=new LANBEREX(null);
-			if(error) Application.Exit();
+			if(error) return;
 			myLANBEREX_Files=myLANBEREX.LANBEREX_Files;
 			if(File.Exists(args[0]))
 			{
