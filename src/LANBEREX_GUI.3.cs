@@ -703,9 +703,8 @@ public partial class LANBEREX_GUI : Form
 	{
 		DataDisplayListbox.SelectedIndex--;
 	}
-	// Down moves only from the second row through the one before the last. It does nothing on the
-	// first row or when no row is selected.
-	if ((e.KeyCode == Keys.Down) && (DataDisplayListbox.SelectedIndex > 0) &&
+	// Down stops at the last row; with no row selected it selects the first.
+	if ((e.KeyCode == Keys.Down) &&
 		(DataDisplayListbox.SelectedIndex < DataDisplayListbox.Items.Count-1))
 	{
 		DataDisplayListbox.SelectedIndex++;

@@ -21,7 +21,7 @@ public partial class LANBEREX_GUI : Form
 		    // heading. The single | operator evaluates every test, not only up to the first match.
 		    if ( indexString.Substring(0, 3).Equals("INF") | 
 		         indexString.Substring(0, 3).Equals("Y1:") |
-		         indexString.Substring(0, 3).Equals("LANBEREX") | 
+		         indexString.Substring(0, 8).Equals("LANBEREX") | 
 		         indexString.Substring(0, 1).Equals(":")   |
 		         indexString.Substring(0, 3).Equals("MIN") |
 		         indexString.Substring(17,3).Equals("SEE") | 
@@ -399,7 +399,7 @@ public partial class LANBEREX_GUI : Form
       HeaderListbox.Items.Clear();
       HeaderListbox.Items.Add(ReportHeaderString1);
       HeaderListbox.Items.Add("");
-      HeaderListbox.Items.Add(QTYYTDZeroQTY.Text);
+      HeaderListbox.Items.Add(QTYYTDZeroQTYZeroYTD.Text);
       this.Cursor = Cursors.WaitCursor;
       myVector = myLANBEREX.QTYYTDZeroQTYZeroYTD();
       this.Cursor = Cursors.Default;
@@ -431,7 +431,7 @@ public partial class LANBEREX_GUI : Form
       HeaderListbox.Items.Clear();
       HeaderListbox.Items.Add(ReportHeaderString1);
       HeaderListbox.Items.Add("");
-      HeaderListbox.Items.Add(QTYYTDZeroQTYZeroYTD.Text);
+      HeaderListbox.Items.Add(QTYYTDNonZeroQTYZeroYTD.Text);
       this.Cursor = Cursors.WaitCursor;
       myVector = myLANBEREX.QTYYTDNonZeroQTYZeroYTD();
       this.Cursor = Cursors.Default;

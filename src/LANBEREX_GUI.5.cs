@@ -91,9 +91,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			HeaderListbox.Items.Clear();
 			HeaderListbox.Items.Add (HeaderString) ;
 			HeaderListbox.Items.Add ("");
-			// The third header line takes the text of menuItemPriceSortDesc, not of the stock
-			// search item.
-			HeaderListbox.Items.Add (menuItemPriceSortDesc.Text );
+			HeaderListbox.Items.Add (menuItemStockSearchDesc.Text );
 
 			this.Cursor = System.Windows.Forms.Cursors.WaitCursor  ;
 			myVector = myLANBEREX.DatabaseUtilitiesStockDescSearch( word1.getSearchPhrase() ) ;
@@ -312,7 +310,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			HeaderListbox.Items.Clear();
 			HeaderListbox.Items.Add  ( HeaderString ) ;
 			HeaderListbox.Items.Add  ( "" );
-			HeaderListbox.Items.Add  ( menuItemPriceSortDesc.Text );
+			HeaderListbox.Items.Add  ( menuItemPriceSearchDesc.Text );
 
 			this.Cursor = Cursors.WaitCursor  ;
 			myVector = myLANBEREX.DatabaseUtilitiesPriceDescSearch( word1.getSearchPhrase() ) ;
@@ -356,7 +354,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			// starting with these prefixes, or with "SEE" at column 17, are report text rather
 			// than part rows and leave the entry box unchanged.
 			if ( TextToCheck.Substring(0,3).Equals("INF")  |
-				TextToCheck.Substring(0,3).Equals("Y1:")  | TextToCheck.Substring(0,3).Equals("LANBEREX")  |
+				TextToCheck.Substring(0,3).Equals("Y1:")  | TextToCheck.Substring(0,8).Equals("LANBEREX")  |
 				TextToCheck.Substring(0,1).Equals(":")    | TextToCheck.Substring(0,3).Equals("MIN")  |
 				TextToCheck.Substring(17,3).Equals("SEE") | TextToCheck.Substring(0,3).Equals("Buy") )
 				return;

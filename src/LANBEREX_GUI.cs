@@ -465,14 +465,14 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 			// prefix.
 			if (!menuItemOptionsDetails.Checked & 
 				(foo.Substring(0,3).Equals("INF") | foo.Substring(0,3).Equals("Y1:") | 
-				foo.Substring(0,3).Equals("LANBEREX") | foo.Substring(0,1).Equals(":") | 
+				foo.Substring(0,8).Equals("LANBEREX") | foo.Substring(0,1).Equals(":") | 
 				foo.Substring(0,3).Equals("MIN") | foo.Substring(0,3).Equals("Buy"))) {myFlag = false;}
 			if (!menuItemOptionsAftermarket.Checked & 
 				foo.Substring(0,20).Equals("                +SEE")) {myFlag = false;}
 			if (!menuItemOptionsRevSS.Checked & foo.Substring(0,3).Equals("Rev")) {myFlag = false;}
 			if (!menuItemInfoLine.Checked & foo.Substring(0,3).Equals("INF")) {myFlag = false;}
 			if (!menuItemHistory.Checked & foo.Substring(0,3).Equals("Y1:")) {myFlag = false;}
-			if (!menuItemPrices.Checked & foo.Substring(0,3).Equals("LANBEREX")) {myFlag = false;}
+			if (!menuItemPrices.Checked & foo.Substring(0,8).Equals("LANBEREX")) {myFlag = false;}
 			if (!menuItemPrices.Checked & foo.Substring(0,1).Equals(":")) {myFlag = false;}
 			if (!menuItemMinMax.Checked & foo.Substring(0,3).Equals("MIN")) {myFlag = false;}
 			// Aftermarket "+SEE" rows are kept but cut to 51 characters when details are off, or
@@ -508,7 +508,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 						hero = foo.Substring(21,3) + foo.Substring(32,15).Trim(); //"LANBEREX" or "OMC" or "YAM" or "MER" plus the part number without the 3 decimal points
 						imageVector = myLANBEREX.lookupMGF(hero);
 					}
-					else if (!foo.Substring(0,3).Equals("Rev") & !foo.Substring(0,3).Equals("INF") & !foo.Substring(0,3).Equals("Y1:") & !foo.Substring(0,3).Equals("LANBEREX") & !foo.Substring(0,1).Equals(":") & !foo.Substring(0,3).Equals("MIN") ) {
+					else if (!foo.Substring(0,3).Equals("Rev") & !foo.Substring(0,3).Equals("INF") & !foo.Substring(0,3).Equals("Y1:") & !foo.Substring(0,8).Equals("LANBEREX") & !foo.Substring(0,1).Equals(":") & !foo.Substring(0,3).Equals("MIN") ) {
 						// Stock part pictures are looked up under the OMC prefix, but the window
 						// title is then set with the LANBEREX prefix.
 						hero = "OMC" + foo.Substring(4,7);

@@ -84,11 +84,16 @@ class LANBEREX_Super
 			if (comparison == 0)
 			{
 				found = true;
-				while (Hug.ASCIICompare(inSuper.getPartNumber(), PN) == 0)
+				while ((Hug.ASCIICompare(inSuper.getPartNumber(), PN) == 0) & (mid > 1))
 				{
 					mid--;
 					RecordSeek(mid - 1);
 					ReadSuper(inSuper);
+				}
+				// Still matching means the walk stopped at the first record, which is read again.
+				if (Hug.ASCIICompare(inSuper.getPartNumber(), PN) == 0)
+				{
+					RecordSeek(mid - 1);
 				}
 				LANBEREX_Super inLANBEREX_Super = new LANBEREX_Super();
 				ReadSuper(inLANBEREX_Super);

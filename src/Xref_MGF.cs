@@ -155,7 +155,7 @@ class Xref_MGF
 					RecordSeek(p);
 					ReadPart(this);
 				}
-				while (Hug.ASCIICompare(getPartNumber().Trim(), PN) == 0 && mid < NumRecords());
+				while (Hug.ASCIICompare(getPartNumber().Trim(), PN) == 0 && mid <= NumRecords());
 				found = true;
 			}
 			else if (comparison < 0)

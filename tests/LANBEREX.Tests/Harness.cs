@@ -120,6 +120,7 @@ public static class Harness
     /// </summary>
     public static string NewDataFolder(bool withStock = true)
     {
+        Run(() => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); });
         string folder = Path.Combine(Path.GetTempPath(), "lanberex-" + Guid.NewGuid().ToString("N"));
         Copy(SampleData(), folder);
         Environment.CurrentDirectory = folder;
