@@ -245,7 +245,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         Process myProcess = Process.GetCurrentProcess();
         try
         {
-            Process.Start("notepad.exe ", LANBEREX_Files.Directory + @"LANBEREX_out.txt");
+            Process.Start("notepad.exe", LANBEREX_Files.Directory + @"LANBEREX_out.txt");
         }
         catch(System.IO.IOException)
         {

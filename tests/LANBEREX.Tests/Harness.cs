@@ -183,6 +183,12 @@ public static class Harness
         return gui;
     }
 
+    /// <summary>Chooses the menu item of this name, as a click or its shortcut key does.</summary>
+    public static void Menu(LANBEREX_GUI gui, string item)
+    {
+        ((MenuItem)Field(gui, item)).PerformClick();
+    }
+
     /// <summary>Types text into the entry box and presses Enter.</summary>
     public static void Type(LANBEREX_GUI gui, string text)
     {
