@@ -740,6 +740,7 @@ public class LANBEREX {
     mySR.ReadLine(); //Junk
     string tempLine = mySR.ReadLine();
     StreamWriter mySWBOE = File.CreateText(LANBEREX_Files.Directory + tempString.Trim() + ".OMC");
+    mySWBOE.NewLine = "\r\n";
 
     string[] tempStringArray;
     short ssTemp;
@@ -1138,6 +1139,8 @@ public class LANBEREX {
     LANBEREX_Files.ShipTo = inShipTo;
 
     StreamWriter mySH = File.CreateText(tempFileName);
+    // EditBackorder reads the PO file as 12-byte records, so its lines end in CR LF everywhere.
+    mySH.NewLine = "\r\n";
     StreamWriter mySWBOE = null;
     // If the DealerPort folder is missing, the .BOE file goes to the data directory instead, so
     // the order lines are not lost.

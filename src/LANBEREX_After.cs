@@ -240,10 +240,12 @@ internal class LANBEREX_After
 					RecordSeek(mid - 1);
 					ReadAfterPartNumber(aftertemp);
 				}
-				mid++;
+				// Still matching means the walk stopped at the first record, which is read again.
+				if (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) != 0)
+					mid++;
 				RecordSeek(mid - 1);
 				ReadAfter(aftertemp);
-				while ((status == false) & (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid < NumRecords()))
+				while ((status == false) & (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid <= NumRecords()))
 				{
 					if (aftertemp.EqualsStockPro(inAfter))
 					{

@@ -201,6 +201,31 @@ public static class Harness
         return gui.DataDisplayListbox.Items.Cast<object>().Select(x => x.ToString()).ToList();
     }
 
+    /// <summary>Writes one part's stock record into the stock file of the current data folder.</summary>
+    public static void SaveStock(string partNumber, short qty, short min = 0, short max = 0, string bin = "")
+    {
+        LANBEREX_Bin.setFileName(Path.Combine(Environment.CurrentDirectory, "omcstock.txt"));
+        LANBEREX_Bin record = new LANBEREX_Bin();
+        record.init7(partNumber);
+        record.setQty(qty);
+        record.setMin(min);
+        record.setMax(max);
+        record.ShortBin = bin;
+        LANBEREX_Bin.openFile();
+        LANBEREX_Bin.savePart(record);
+        LANBEREX_Bin.closeFile();
+    }
+
+    /// <summary>Answers the next file dialog with this file.</summary>
+    public static void ChooseFile(string file)
+    {
+        OnDialog<Form>(f =>
+        {
+            All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            Press(f, "Open");
+        });
+    }
+
     /// <summary>Reads one part's stock record from the stock file.</summary>
     public static LANBEREX_Bin Stock(string partNumber)
     {

@@ -35,17 +35,6 @@ public class StockProTests
         Assert.Contains("DANCE", ack[2]);
     }
 
-    private static void Receive(string folder, string part, short qty)
-    {
-        LANBEREX_Bin.setFileName(Path.Combine(folder, "omcstock.txt"));
-        LANBEREX_Bin record = new LANBEREX_Bin();
-        record.init7(part);
-        record.setQty(qty);
-        LANBEREX_Bin.openFile();
-        LANBEREX_Bin.savePart(record);
-        LANBEREX_Bin.closeFile();
-    }
-
     // A stock file of another brand, with its bounding records and one part.
     private static void OtherBrandStock(string file, MER_Bin_subset record, string part)
     {
@@ -65,8 +54,8 @@ public class StockProTests
     public void InventoryListsTheStockOfAllFourBrands()
     {
         string folder = Harness.NewDataFolder();
-        Receive(folder, "0123456", 3);
-        Receive(folder, "0765432", 0);
+        Harness.SaveStock("0123456", 3);
+        Harness.SaveStock("0765432", 0);
         OtherBrandStock(Path.Combine(folder, "merstock.txt"), new MER_Bin_subset(), "MER 12345");
         OtherBrandStock(Path.Combine(folder, "yamstock.txt"), new YAM_Bin_subset(), "6E5453710100");
         OtherBrandStock(Path.Combine(folder, "seastock.txt"), new SEA_Bin_subset(), "SW1234");
@@ -86,7 +75,7 @@ public class StockProTests
     public void OrderMarksPartsOnOrderAndWritesThePOFile()
     {
         string folder = Harness.NewDataFolder();
-        Receive(folder, "0123456", 1);
+        Harness.SaveStock("0123456", 1);
         string[] ack = Request(folder, "ORDER", "1.0", "PX0042", "junk", "0123456\tEJP\t2\tWATER PUMP KIT\t0004567", "0888888\tEJP\t1\tNEW HOSE\t0000999", "12345\tMER\t1\tX\t1");
         Assert.Equal("OK", ack[1]);
         Assert.Equal("Order: 1 parts added to the price book.  1 parts added to the stock file.  2 total parts marked as on order.", ack[2]);
@@ -105,7 +94,7 @@ public class StockProTests
     public void ImportMinMaxSetsMinAndMax()
     {
         string folder = Harness.NewDataFolder();
-        Receive(folder, "0123456", 1);
+        Harness.SaveStock("0123456", 1);
         string[] ack = Request(folder, "IMPORTMINMAX", "1.0", "0123456\tEJP\t2\t6", "0765432\tEJP\t1\t3");
         Assert.Equal("Import MinMax: 1 parts added to the stock file.  2 total Min & Max set.", ack[2]);
         Harness.Run(() =>
@@ -122,7 +111,7 @@ public class StockProTests
     public void ManagedPartListMovesTheStockProMarkers()
     {
         string folder = Harness.NewDataFolder();
-        Receive(folder, "0123456", 1);
+        Harness.SaveStock("0123456", 1);
         Request(folder, "IMPORTMINMAX", "1.0", "0123456\tEJP\t2\t6");
         string[] ack = Request(folder, "MANAGEDPARTLIST", "1.0", "123456\tEJP");
         Assert.Equal("Managed Part List: 1 StockPro indicators cleared before processing the new managed list.  1 StockPro parts processed in the stock file. (Min&Max=0)  1 StockPro indicators set from the new managed list.", ack[2]);
