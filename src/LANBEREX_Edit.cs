@@ -1385,6 +1385,7 @@ public class LANBEREX_Edit : Form {
       this.editCaptive.Size = new System.Drawing.Size(14, 21);
       this.editCaptive.TabIndex = 24;
       this.editCaptive.Text = "*";
+      this.editCaptive.Leave += new System.EventHandler(this.editCaptive_leave);
       // 
       // editSellingPrice
       // 
@@ -2027,6 +2028,7 @@ public class LANBEREX_Edit : Form {
     this.editDiscount.Size = new System.Drawing.Size(14, 21);
     this.editDiscount.TabIndex = 25;
     this.editDiscount.Text = "M";
+    this.editDiscount.Leave += new System.EventHandler(this.editDiscount_leave);
     // 
     // editStockCode
     // 
@@ -2040,6 +2042,7 @@ public class LANBEREX_Edit : Form {
     this.editStockCode.Size = new System.Drawing.Size(14, 21);
     this.editStockCode.TabIndex = 26;
     this.editStockCode.Text = "D";
+    this.editStockCode.Leave += new System.EventHandler(this.editStockCode_leave);
     // 
     // labelDiscount
     // 

@@ -196,13 +196,19 @@ public static class Harness
         Call(gui, "myLookupMethod", gui, EventArgs.Empty);
     }
 
+    /// <summary>The part numbers in one column of the displayed rows.</summary>
+    public static List<string> Parts(LANBEREX_GUI gui, int column)
+    {
+        return Lines(gui).Where(l => l.Length >= column + 7).Select(l => l.Substring(column, 7)).ToList();
+    }
+
     public static List<string> Lines(LANBEREX_GUI gui)
     {
         return gui.DataDisplayListbox.Items.Cast<object>().Select(x => x.ToString()).ToList();
     }
 
     /// <summary>Writes one part's stock record into the stock file of the current data folder.</summary>
-    public static void SaveStock(string partNumber, short qty, short min = 0, short max = 0, string bin = "")
+    public static void SaveStock(string partNumber, short qty, short min = 0, short max = 0, string bin = "", short ytd = 0)
     {
         LANBEREX_Bin.setFileName(Path.Combine(Environment.CurrentDirectory, "omcstock.txt"));
         LANBEREX_Bin record = new LANBEREX_Bin();
@@ -211,6 +217,7 @@ public static class Harness
         record.setMin(min);
         record.setMax(max);
         record.ShortBin = bin;
+        record.YTD = ytd;
         LANBEREX_Bin.openFile();
         LANBEREX_Bin.savePart(record);
         LANBEREX_Bin.closeFile();
