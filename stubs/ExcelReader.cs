@@ -42,7 +42,8 @@ public class ExcelReader : IDisposable
                 while (reader.Read())
                 {
                     object[] row = new object[reader.FieldCount];
-                    reader.GetValues(row);
+                    for (int i = 0; i < row.Length; i++)
+                        row[i] = reader.GetValue(i);
                     rows.Add(row);
                 }
                 sheetNames.Add(reader.Name);
