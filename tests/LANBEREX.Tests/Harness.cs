@@ -20,6 +20,7 @@ public static class Harness
     public const string RegistryKey = "Software\\Ixvovo Outboard Computer Programs\\Ixvovo Outboard LANBEREX Inventory Program\\Version 1.0";
 
     private static Control marshal;
+    private static Thread ui;
     private static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
 
     /// <summary>The texts of the message boxes that were answered, oldest first.</summary>
@@ -27,10 +28,11 @@ public static class Harness
 
     private static void Start()
     {
-        if (marshal != null)
+        // The program's exit ends the message loop, and the next test starts a new one.
+        if (ui != null && ui.IsAlive)
             return;
         ManualResetEvent ready = new ManualResetEvent(false);
-        Thread ui = new Thread(() =>
+        ui = new Thread(() =>
         {
             marshal = new Control();
             marshal.CreateControl();
@@ -60,6 +62,17 @@ public static class Harness
         }));
         if (thrown != null)
             ExceptionDispatchInfo.Capture(thrown).Throw();
+    }
+
+    /// <summary>
+    /// Starts the action on the UI thread and waits for that thread's message loop to end, as the
+    /// program's exit ends it; false when it has not ended within the time given.
+    /// </summary>
+    public static bool RunUntilExit(Action action, int milliseconds)
+    {
+        Start();
+        marshal.BeginInvoke(action);
+        return ui.Join(milliseconds);
     }
 
     /// <summary>The next modal window of type T is handed to act; a message box is closed after it.</summary>
@@ -147,6 +160,11 @@ public static class Harness
         DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
         while (!File.Exists(Path.Combine(dir.FullName, "data", "omcprice.txt")))
             dir = dir.Parent;
+        // The stand-ins for the text editor and the browser are found on the PATH, as the start
+        // command puts them there.
+        string stubs = Path.Combine(dir.FullName, "stubs");
+        if (!Environment.GetEnvironmentVariable("PATH").StartsWith(stubs))
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
         return Path.Combine(dir.FullName, "data");
     }
 
