@@ -136,7 +136,7 @@ public class DatabaseTests
     {
         Harness.Menu(gui, item);
         T window = Application.OpenForms.OfType<T>().Single();
-        Harness.ChooseFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "import.xls"));
+        Harness.ChooseFile(Path.Combine(Path.GetDirectoryName(typeof(Harness).Assembly.Location), "Data", "import.xls"));
         Harness.Press(window, "Browse");
         ComboBox fields = (ComboBox)Harness.Field(window, "comboBoxSelectInfo");
         fields.SelectedIndex = fields.Items.IndexOf(field);

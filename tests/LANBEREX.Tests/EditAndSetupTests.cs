@@ -34,6 +34,7 @@ public class EditAndSetupTests
             edit.editOrderQty.Text = "4";
             edit.editPO.Text = "PO77";
             edit.editOrderDate.Text = "12/01/26";
+            edit.editDescription.Text = "PUMP KIT";
             Harness.Press(edit, "Save");
             LANBEREX_Bin record = Harness.Stock("0123456");
             Assert.Equal("A12   ", record.getBin());
@@ -48,7 +49,8 @@ public class EditAndSetupTests
             Assert.Equal(4, record.getOrderQty());
             Assert.Equal("PO77    ", record.getPO());
             Assert.Equal("12/01/26", record.getOrderDate());
-            // The main window shows the saved record.
+            // The main window shows the saved records.
+            Assert.StartsWith("*D1 0123456 PUMP KIT", Harness.Lines(gui)[0]);
             Assert.Contains("A12       7", Harness.Lines(gui)[0]);
         });
     }
@@ -93,7 +95,10 @@ public class EditAndSetupTests
             setup.editCompanyname.Text = "Harbor Test Marine";
             setup.checkBoxSound.Checked = false;
             setup.checkBoxSecurity.Checked = true;
+            Harness.Call(setup, "buttonIxvovo_click", setup, EventArgs.Empty);
+            Assert.Equal("110.0", setup.edit2n.Text);
             Harness.Press(setup, "Save changes");
+            Assert.Equal(110f, LANBEREX_Files.getCustomPercent(1));
             Assert.Equal("Harbor Test Marine", LANBEREX_Files.CompanyName.Trim());
             RegistryKey key = Registry.CurrentUser.OpenSubKey(Harness.RegistryKey);
             Assert.Equal("Harbor Test Marine", ((string)key.GetValue("Company Name")).Trim());

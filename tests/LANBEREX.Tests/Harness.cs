@@ -157,7 +157,7 @@ public static class Harness
 
     private static string SampleData()
     {
-        DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+        DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(typeof(Harness).Assembly.Location));
         while (!File.Exists(Path.Combine(dir.FullName, "data", "omcprice.txt")))
             dir = dir.Parent;
         // The stand-ins for the text editor and the browser are found on the PATH, as the start
