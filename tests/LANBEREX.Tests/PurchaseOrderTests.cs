@@ -41,6 +41,8 @@ public class PurchaseOrderTests
             Assert.Equal(" 123456  5\r\n 765432  8\r\n", File.ReadAllText(Path.Combine(folder, "PO1.OMC")));
             Assert.Contains("D\t8\t0765432\tN", File.ReadAllText(Path.Combine(folder, "ORDER.DAT")));
             Assert.DoesNotContain(Harness.Messages, m => m.Contains("IBatch30"));
+            // Reports > 1 > 9 starts IBatch30 again on the same order.
+            Harness.Menu(gui, "POIBatch30");
             Assert.Equal(5, Harness.Stock("0123456").getOrderQty());
             Assert.Equal("PO1     ", Harness.Stock("0123456").getPO());
             Harness.Menu(gui, "POPartsOnOrder");
