@@ -31,7 +31,6 @@ public class LANBEREX_Bin
   /// each other's data.
   /// </summary>
   private static byte[] byteRec = new byte[RecordLength]; //record length plus timestamp
-  private static byte[] outBytes = new byte[2]; //used for bin integer to D/I file format conversion
 
   //byte stream access
   private static MemoryStream myMemoryStream = new MemoryStream(byteRec);
@@ -325,10 +324,6 @@ public class LANBEREX_Bin
     return string.Format("{0,5}", Year[0]);
   }
 
-  public virtual string get4YearString(int inYear)
-  {
-    return string.Format("{0,4}", Year[inYear]);
-  }
   public virtual string get5YearString(int inYear)
   {
     return string.Format("{0,5}", Year[inYear]);
