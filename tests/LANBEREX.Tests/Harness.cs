@@ -39,7 +39,8 @@ public static class Harness
             IntPtr handle = marshal.Handle;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 150;
-            timer.Tick += (s, e) => AnswerOpenDialog();
+            // A dialog caught while it is still being built is answered on a later tick.
+            timer.Tick += (s, e) => { try { AnswerOpenDialog(); } catch (InvalidOperationException) { } };
             timer.Start();
             ready.Set();
             Application.Run(new ApplicationContext());
