@@ -37,6 +37,7 @@ public class LANBEREX_SearchWord : Form
 		this.editSearchPhrase.Location = new Point(132, 8);
 		this.editSearchPhrase.Name = "editSearchPhrase";
 		this.editSearchPhrase.Size = new Size(180, 20);
+		this.editSearchPhrase.CharacterCasing = CharacterCasing.Upper;
 		this.editSearchPhrase.TabIndex = 0;
 
 		this.buttonOK.DialogResult = DialogResult.OK;

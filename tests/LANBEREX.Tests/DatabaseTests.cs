@@ -63,7 +63,7 @@ public class DatabaseTests
             LANBEREX_GUI gui = Harness.Open();
             Harness.Menu(gui, "menuItemStockSortDesc");
             Assert.Equal(new[] { "0777777", "0765432", "0123456" }, Harness.Parts(gui, 4));
-            Harness.OnDialog<LANBEREX_SearchWord>(d => { d.editSearchPhrase.Text = "PUMP"; Harness.Press(d, "OK"); });
+            Harness.OnDialog<LANBEREX_SearchWord>(d => { Harness.Keys(d.editSearchPhrase, "pump"); Harness.Press(d, "OK"); });
             Harness.Menu(gui, "menuItemStockSearchDesc");
             Assert.Equal(((MenuItem)Harness.Field(gui, "menuItemStockSearchDesc")).Text, gui.HeaderListbox.Items[2]);
             Assert.Equal(new[] { "0123456" }, Harness.Parts(gui, 4));
@@ -106,7 +106,7 @@ public class DatabaseTests
             Assert.Equal(new[] { "0123456", "0321000", "0765432", "0777777" }, Keys(price, 44, 0, 7));
             Harness.Menu(gui, "menuItemPriceSortDesc");
             Assert.Equal("0777777", Harness.Parts(gui, 4)[0]);
-            Harness.OnDialog<LANBEREX_SearchWord>(d => { d.editSearchPhrase.Text = "PLUG"; Harness.Press(d, "OK"); });
+            Harness.OnDialog<LANBEREX_SearchWord>(d => { Harness.Keys(d.editSearchPhrase, "plug"); Harness.Press(d, "OK"); });
             Harness.Menu(gui, "menuItemPriceSearchDesc");
             Assert.Equal(((MenuItem)Harness.Field(gui, "menuItemPriceSearchDesc")).Text, gui.HeaderListbox.Items[2]);
             Assert.Equal(new[] { "0765432" }, Harness.Parts(gui, 4));

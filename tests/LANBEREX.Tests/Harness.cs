@@ -215,6 +215,14 @@ public static class Harness
         Call(gui, "myLookupMethod", gui, EventArgs.Empty);
     }
 
+    /// <summary>Types text into a box key by key, as the keyboard does.</summary>
+    public static void Keys(Control box, string text)
+    {
+        MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+        foreach (char c in text)
+            wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+    }
+
     /// <summary>The part numbers in one column of the displayed rows.</summary>
     public static List<string> Parts(LANBEREX_GUI gui, int column)
     {
