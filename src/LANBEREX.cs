@@ -462,15 +462,19 @@ public class LANBEREX {
     inPN2 = parse(inPN2);
 
     // "--", "-", "++" and "+" step through the stock file (first, previous, last, next) and ignore
-    // pn. Any other command is a direct lookup.
+    // pn; the part stepped to is recorded as the part shown. Any other command is a direct lookup.
     if(inCommand.Equals("--")) {
       addToStack(LANBEREX_Bin.get7FirstPartNumber());
+      myLANBEREX_GUI.processBarCode(stack[0]);
     }else if(inCommand.Equals("-")) {
       addToStack(LANBEREX_Bin.get7PrevPartNumber());
+      myLANBEREX_GUI.processBarCode(stack[0]);
     }else if(inCommand.Equals("++")) {
       addToStack(LANBEREX_Bin.get7LastPartNumber());
+      myLANBEREX_GUI.processBarCode(stack[0]);
     }else if(inCommand.Equals("+")) {
       addToStack(LANBEREX_Bin.get7NextPartNumber());
+      myLANBEREX_GUI.processBarCode(stack[0]);
     }else{
       myLANBEREX_Part.set7PartNumber(inPN2);
       if(LANBEREX_Part.getPart(myLANBEREX_Part)) {

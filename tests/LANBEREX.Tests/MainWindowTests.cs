@@ -28,19 +28,34 @@ public class MainWindowTests
     {
         string folder = Harness.NewDataFolder();
         Harness.SaveStock("0123456", 1);
+        Harness.SaveStock("0321000", 1);
         Harness.SaveStock("0765432", 1);
         Harness.SaveStock("0777777", 1);
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
+            Harness.Type(gui, "765432");
             Harness.Type(gui, "--");
             Assert.Equal("0123456", First(gui));
+            // F1, F6, F10 and "=" act on the part that a step shows.
+            Harness.Menu(gui, "menuItemFileEdit");
+            LANBEREX_Edit edit = Application.OpenForms.OfType<LANBEREX_Edit>().Single();
+            Assert.Equal("0123456", edit.editPartNumber.Text);
+            edit.Close();
             Harness.Type(gui, "+");
-            Assert.Equal("0765432", First(gui));
+            Assert.Equal("0321000", First(gui));
+            Key(gui, Keys.F10);
+            Assert.Equal("0123456", First(gui));
             Harness.Type(gui, "++");
             Assert.Equal("0777777", First(gui));
             Harness.Type(gui, "-");
             Assert.Equal("0765432", First(gui));
+            Key(gui, Keys.F6);
+            Assert.Equal(2, Harness.Stock("0765432").getQty());
+            Assert.Equal("0765432", First(gui));
+            Harness.Type(gui, "++");
+            Harness.Type(gui, "=");
+            Assert.Equal("0777777", First(gui));
             Harness.Type(gui, "321000");
             Harness.Type(gui, "765432");
             Harness.Type(gui, "?");
