@@ -396,7 +396,9 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
                 
                 // Assigning the document property of the PrintDialog to our
                 // PrintDocument ( m_pd ) will enble you to set the page from
-                // and to properties.
+                // and to properties. A fresh controller sends the pages to the printer, whatever
+                // an earlier print preview left on the document.
+                m_pd.PrintController                = new StandardPrintController();
                 dlg.Document                        = m_pd;
 
                 // The following three properties enable you to print some pages
@@ -514,6 +516,8 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
                 
                 PrintPreviewDialog objPPdialog = new PrintPreviewDialog();
 
+                // A fresh controller lets the preview draw the pages, whatever an earlier print left.
+                m_pd.PrintController = new StandardPrintController();
                 objPPdialog.Document = m_pd;
         
                 // Call the ShowDialog method. This will trigger the document's
