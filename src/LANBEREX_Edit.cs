@@ -391,17 +391,17 @@ public class LANBEREX_Edit : Form {
 	/// Designer components are disposed only on an explicit dispose.
 	/// </summary>
 	override protected void Dispose(bool disposing) {
-		base.Dispose(true);
 		if (disposing) {
 			if (components != null) {
 				components.Dispose();
 			}
 		}
+		base.Dispose(disposing);
 	}
 	
 	/// <summary>
 	/// Closing without saving discards every edit. The bin and part objects may still hold a
-	/// recalculated YTD or average cost from the quantity handler.
+	/// recalculated YTD, average cost or quantity from the quantity handler.
 	/// </summary>
 	private void buttonQuit_click(System.Object source, System.EventArgs e) {
 		//No changes from current LANBEREX_Bin
@@ -445,6 +445,7 @@ public class LANBEREX_Edit : Form {
 	   if (LANBEREX_Files.getSecurityBool()) {
 			mySecurity = new LANBEREX_Security(LANBEREX_Files.Password);
 			dlgResult = mySecurity.ShowDialog();
+			mySecurity.Dispose();
 			if (dlgResult != DialogResult.OK) {
 		      return;
 		   }
@@ -688,8 +689,8 @@ public class LANBEREX_Edit : Form {
     /// <summary>
     /// A lower quantity is treated as units sold: the drop is added to YTD. For example, stock 10
     /// typed as 7 adds 3. An equal or higher quantity re-averages cost, with the increase priced at
-    /// the part's cost price. The comparison is against the bin record, which this handler leaves
-    /// unchanged; the new quantity reaches it only through populateBinFromGUI on save.
+    /// the part's cost price. The comparison is against the bin record, which then takes the new
+    /// quantity, so leaving the field again counts only a further change.
     /// </summary>
     private void editQuantity_leave(System.Object source,System.EventArgs e)
     {
@@ -707,6 +708,7 @@ public class LANBEREX_Edit : Form {
 	                	myLANBEREX_Part.getCostPrice());
                 editAvgCost.Text = myLANBEREX_Bin.AvgCostString;
             }
+            myLANBEREX_Bin.setQty((short)currQty);
         } catch (FormatException eF) {
             DialogResult dlgResult = MessageBox.Show(
                "The number you typed could not be converted.  " +

@@ -395,9 +395,10 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
         }
         else
         {
-            // On cancel, the dialog's file name is taken as is. If it is empty, the check below
-            // raises the "could not be read" message.
-            _strExcelFilename = myOpenDialog.FileName;
+            // On cancel, a file chosen before stays chosen. With none, the dialog's empty name
+            // makes the check below raise the "could not be read" message.
+            if (_strExcelFilename == "")
+                _strExcelFilename = myOpenDialog.FileName;
         }
 
         try
@@ -422,6 +423,11 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
         catch (System.Exception )
         {
             this.Cursor = Cursors.Default;
+            if (_exr != null)
+            {
+                _exr.Dispose();
+                _exr = null;
+            }
             MessageBox.Show("The Excel File could not be read. A Excel file must be selected with your import data before proceeding.  Please try again", "Unable to get the Excel file", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
         }
@@ -441,15 +447,17 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
 
     private void btnStartSearch_Click(object sender, System.EventArgs e)
     {
+        LANBEREX_ProgressBarGUI myBar = null;
         try
         {
             this.fieldSelected = comboBoxSelectInfo.SelectedIndex;
             this.Cursor = Cursors.WaitCursor;
             InitExcel(ref _exr);
             _intPKCol = 0;
-            // Int16.Parse caps the stop row at 32767, the box's default. Larger or non-numeric
+            // Int16.Parse caps both rows at 32767, the stop box's default. Larger or non-numeric
             // text throws to the outer catch before any file is opened.
             int ex = Int16.Parse(this.txtStopRow.Text);
+            int first = Int16.Parse(this.txtStartRow.Text);
             // _intPKCol is set to 0 just above, so column A is always the key column here.
             if (_intPKCol > -1)
             {
@@ -458,7 +466,7 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
                 _exr.PKCols = ints;
             }
             //Display Progress Bar
-            LANBEREX_ProgressBarGUI myBar = new LANBEREX_ProgressBarGUI();
+            myBar = new LANBEREX_ProgressBarGUI();
             myBar.Minimum = 0;
             myBar.Maximum = ex;
             myBar.Step = 1;
@@ -471,9 +479,8 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
             LANBEREX_Part.openFile();
             LANBEREX_Bin.openFile();
 
-            // Rows are read by absolute cell address from 1 up to the stop row, so the start row
-            // box only shapes the sheet range given to the reader.
-            for (int i = 1; i < ex + 1; i++)
+            // Rows are read by absolute cell address from the start row up to the stop row.
+            for (int i = first; i < ex + 1; i++)
             {
                 myBar.Value = i;
                 // Both cells are upper-cased before use, so the part lookup and every stored text
@@ -510,6 +517,7 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
                             // With no field chosen, every found row is listed as a failure and
                             // nothing else is changed.
                             case 0:		//not identified
+                            default:
                                 // Only the first 100 failures are listed, keeping the result list
                                 // bounded, but recordsNotProcessed keeps counting so the summary
                                 // total stays exact.
@@ -715,6 +723,18 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
         catch (System.Exception ex)
         {
             this.Cursor = Cursors.Default;
+            // The files, the reader and the bar opened for the run are released.
+            if (myBar != null)
+            {
+                LANBEREX_Part.closeFile();
+                LANBEREX_Bin.closeFile();
+                myBar.Dispose();
+            }
+            if (_exr != null)
+            {
+                _exr.Dispose();
+                _exr = null;
+            }
             MessageBox.Show(ex.Message, "An Error occurred during processing", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }

@@ -240,9 +240,8 @@ internal class LANBEREX_Inver
 
         System.Array.Sort(All, LANBEREX_Comparer);
 
-        // Restarts bar 1 for the write pass. With no records Maximum is 0, and this assignment
-        // throws.
-        lanbeRex_ProgressBarGUI.Value = 1;
+        // Restarts bar 1 at its minimum for the write pass.
+        lanbeRex_ProgressBarGUI.Value = 0;
 
         createFile();
 

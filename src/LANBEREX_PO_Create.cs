@@ -114,18 +114,17 @@ public class LANBEREX_PO_Create : Form
 
 
 	/// <summary>
-	/// Form.Dispose always receives true, even on the finalizer path, while the child components
-	/// are disposed only when disposing is true.
+	/// The child components are disposed only when disposing is true, before the form itself.
 	/// </summary>
 	protected override void Dispose(bool disposing)
 	{
-		base.Dispose(true);
 		//CODEGEN: This method call is required by the Windows Form Designer.
 		//Do not modify it using the code editor.
 		if (disposing && components != null)
 		{
 			components.Dispose();
 		}
+		base.Dispose(disposing);
 	}
 
 
@@ -135,8 +134,8 @@ public class LANBEREX_PO_Create : Form
 	{
 		// Ship codes go back 1-based (index 2 becomes code 3), undoing the -1 in the constructor.
 		// Substring(0, 2) takes the code before " = ", so every process item must start with
-		// exactly two characters of code.
-		myLANBEREX.POReorderReport_callback(editPurchaseOrderNumber.Text, radioButtonDealerPort.Checked, radioButtonIBatch30.Checked, editDealerNumber.Text, editAccessPassword.Text, checkBoxPrintConfirmation.Checked, checkBoxDeleteOrders.Checked, comboBoxPriShipCode.SelectedIndex + 1, comboBoxSecShipCode.SelectedIndex + 1, comboBoxProcessCode.Text.Substring(0, 2), editShipTo.Text, editOrderType.Text, editSPMessage1.Text, editSPMessage2.Text);
+		// exactly two characters of code; a shorter typed text is padded with spaces first.
+		myLANBEREX.POReorderReport_callback(editPurchaseOrderNumber.Text, radioButtonDealerPort.Checked, radioButtonIBatch30.Checked, editDealerNumber.Text, editAccessPassword.Text, checkBoxPrintConfirmation.Checked, checkBoxDeleteOrders.Checked, comboBoxPriShipCode.SelectedIndex + 1, comboBoxSecShipCode.SelectedIndex + 1, comboBoxProcessCode.Text.PadRight(2).Substring(0, 2), editShipTo.Text, editOrderType.Text, editSPMessage1.Text, editSPMessage2.Text);
 		// The form is disposed right after the callback hands the values to myLANBEREX, so it cannot be
 		// reused for a second order.
 		Dispose();
@@ -299,9 +298,9 @@ public class LANBEREX_PO_Create : Form
 	private  void comboBoxProcessCode_SelectedIndexChanged()
 
 	{
-		// Index 5 is the "SP" entry; only a special-processing order needs order type and
-		// messages.
-		if ((comboBoxProcessCode.SelectedIndex == 5))
+		// Index 5 is the "SP" entry; only a special-processing order sent through IBatch30 needs
+		// order type and messages.
+		if ((comboBoxProcessCode.SelectedIndex == 5) && radioButtonIBatch30.Checked)
 		{
 			labelOrderType.Enabled = true;
 			editOrderType.Enabled = true;

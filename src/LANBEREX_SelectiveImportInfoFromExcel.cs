@@ -403,7 +403,8 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 				RetrieveSheetnames();
 			}
 		} 
-		else {_strExcelFilename= openExcelFileDlg.FileName; }
+		// On cancel, a file chosen before stays chosen.
+		else if (_strExcelFilename=="") {_strExcelFilename= openExcelFileDlg.FileName; }
 		try
 		{ 
 			
@@ -424,6 +425,11 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 		catch (Exception)
 		{ 
 			this.Cursor = Cursors.Default;
+			if (_exr!=null)
+			{
+				_exr.Dispose();
+				_exr=null;
+			}
 			MessageBox.Show("The Excel File could not be read. A Excel file must be selected with your import data before proceeding.  Please try again", "Unable to get the Excel file", 
 				MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
@@ -438,6 +444,7 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 	}
 	private void btnStartSearch_Click(object sender, System.EventArgs e)
 	{
+		LANBEREX_ProgressBarGUI sp1 = null;
 		try
 		{
 			fieldSelected = comboBoxSelectInfo.SelectedIndex;
@@ -449,12 +456,12 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 				// Int16 limits the last row to 32767; larger or non-numeric text throws and the
 				// whole import is abandoned through the outer catch.
 				int endRow = System.Int16.Parse(txtStopRow.Text);
+				int startRow = System.Int16.Parse(txtStartRow.Text);
 				if (_intPKCol > -1)
 				{
 					int[] pkx={_intPKCol};
 					_exr.PKCols = pkx;
 				}
-			LANBEREX_ProgressBarGUI sp1;
 			sp1 = new LANBEREX_ProgressBarGUI();
 			sp1.Minimum=0;
 			sp1.Maximum = endRow;
@@ -465,9 +472,8 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 			multiList1.Clear();
 			LANBEREX_Part.openFile();
 			LANBEREX_Bin.openFile();
-			// Rows are walked from 1 up to endRow, not from the start-row box; the range set in
-			// InitExcel decides what GetValue can see.
-			for(int i=1;i<(endRow+1);i++)
+			// Rows are walked from the start row up to endRow.
+			for(int i=startRow;i<(endRow+1);i++)
 			{
 				sp1.Value=i;
 				
@@ -496,6 +502,7 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 							switch(comboBoxSelectInfo.SelectedIndex)
 							{
 								case 0:
+								default:
 								{
 									// With no field chosen every matched row is counted as a
 									// failure, yet the record is still saved unchanged below.
@@ -707,6 +714,18 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 		catch(Exception ex)
 		{
 			this.Cursor = Cursors.Default;
+			// The files, the reader and the bar opened for the run are released.
+			if (sp1!=null)
+			{
+				LANBEREX_Part.closeFile();
+				LANBEREX_Bin.closeFile();
+				sp1.Dispose();
+			}
+			if (_exr!=null)
+			{
+				_exr.Dispose();
+				_exr=null;
+			}
 			MessageBox.Show(ex.Message, "An Error occurred during processing" , 
 				MessageBoxButtons.OK, MessageBoxIcon.Error);	
 		}	

@@ -362,10 +362,6 @@ public class LANBEREX_Setup :Form
     //	Clean Dispose.
     protected override void Dispose(bool disposing)
     {
-        // The base class is disposed before the component container, and it is always passed true
-        // whatever the caller asked for.
-        base.Dispose(true);
-
         //Clean up any resources being used.
         if (disposing)
         {
@@ -374,13 +370,15 @@ public class LANBEREX_Setup :Form
                 components.Dispose();
             }
         }
+        base.Dispose(disposing);
 
     } //Dispose
     private void  editPassword_leave(Object source, EventArgs e)
     {
 
-        // Entries over 60 characters ask whether to restore the stored password. Answering No puts
-        // focus back on the box so the user can shorten it.
+        // Entries over 60 characters ask whether to restore the previous value: the stored password
+        // once the settings are unlocked, an empty box before. Answering No puts focus back on the
+        // box so the user can shorten it.
         if ((editPassword.Text.Length) > 60)
         {
             int response;
@@ -388,7 +386,7 @@ public class LANBEREX_Setup :Form
             response = (Int32)(MessageBox.Show("The password you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
             if (response == (Int32)DialogResult.Yes)
             {
-                editPassword.Text = LANBEREX_Files.Password;
+                editPassword.Text = buttonSave.Enabled ? LANBEREX_Files.Password : "";
             } //if
             else
             {
@@ -633,7 +631,7 @@ public class LANBEREX_Setup :Form
         } //if
         else
         {
-            editDealernumber.Text = editDealernumber.Text.PadRight(6);
+            editDealernumber.Text = editDealernumber.Text.Trim().PadRight(6);
         } //else
     } //editDealernumber_leave
 
@@ -2087,7 +2085,7 @@ public class LANBEREX_Setup :Form
     private void  buttonSave_click(Object source, EventArgs e)
     {
         LANBEREX_Files.Password = editPassword.Text;
-        LANBEREX_Files.Directory = editFolder.Text;
+        LANBEREX_Files.Directory = editFolder.Text.EndsWith("\\") ? editFolder.Text : editFolder.Text + "\\";
         LANBEREX_Files.PriceName = editPricefile.Text;
         LANBEREX_Files.QdiscName = editQdiscfile.Text;
         LANBEREX_Files.SuperName = editSuperfile.Text;
@@ -2096,7 +2094,7 @@ public class LANBEREX_Setup :Form
         LANBEREX_Files.StockName = editStockfile.Text;
 
         // The data file paths are rebuilt by joining the folder and file name with nothing in
-        // between, so the folder text must already end with its separator.
+        // between, so the folder is stored ending with its separator.
         LANBEREX_Part.setFileName(LANBEREX_Files.Directory + LANBEREX_Files.PriceName);
         LANBEREX_Qdisc.setFileName(LANBEREX_Files.Directory + LANBEREX_Files.QdiscName);
         LANBEREX_Bin.setFileName(LANBEREX_Files.Directory + LANBEREX_Files.StockName);
@@ -3334,6 +3332,7 @@ public class LANBEREX_Setup :Form
         this.edit10r.TabIndex = 98;
         this.edit10r.Text = "0.01";
         this.edit10r.TextAlign = HorizontalAlignment.Right;
+        this.edit10r.Leave += new EventHandler(this.edit10r_leave);
         this.edit9r.Enabled = false;
         this.edit9r.Location = new Point(72, 300);
         this.edit9r.MaxLength = 0;

@@ -129,13 +129,17 @@ public class DatabaseTests
             Assert.Equal(new[] { "0111111", "0765432", "0777777" }, Keys(after, 48, 0, 7));
             Harness.Menu(gui, "menuItemAftermarketSortBRPINVER");
             Assert.Equal(new[] { "012345678905       ", "999999999999       " }, Keys(inver, 48, 19, 19));
+            File.WriteAllText(inver, "");
+            Harness.Menu(gui, "menuItemAftermarketSortBRPINVER");
+            Assert.Equal(0, new FileInfo(inver).Length);
         });
     }
 
-    private static void Import<T>(LANBEREX_GUI gui, string item, string field) where T : Form
+    private static void Import<T>(LANBEREX_GUI gui, string item, string field, string firstRow = "1") where T : Form
     {
         Harness.Menu(gui, item);
         T window = Application.OpenForms.OfType<T>().Single();
+        ((TextBox)Harness.Field(window, "txtStartRow")).Text = firstRow;
         Harness.ChooseFile(Path.Combine(Path.GetDirectoryName(typeof(Harness).Assembly.Location), "Data", "import.xls"));
         Harness.Press(window, "Browse");
         ComboBox fields = (ComboBox)Harness.Field(window, "comboBoxSelectInfo");
@@ -150,11 +154,12 @@ public class DatabaseTests
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
-            Import<LANBEREX_ImportInfoFromExcel>(gui, "menuItemStockExcelImport", "Quantity");
+            // The import starts at the sheet's second row.
+            Import<LANBEREX_ImportInfoFromExcel>(gui, "menuItemStockExcelImport", "Quantity", "2");
             var lines = Harness.Lines(gui);
             Assert.StartsWith("A2     999888         Not found in Price File", lines[0]);
-            Assert.StartsWith("     2 part numbers successfully changed.", lines[1]);
-            Assert.Equal(5, Harness.Stock("0123456").getQty());
+            Assert.StartsWith("     1 part numbers successfully changed.", lines[1]);
+            Assert.Null(Harness.Stock("0123456"));
             Assert.Equal(7, Harness.Stock("0765432").getQty());
         });
     }

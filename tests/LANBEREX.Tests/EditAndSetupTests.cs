@@ -18,10 +18,16 @@ public class EditAndSetupTests
     public void SaveKeepsEveryStockField()
     {
         Harness.NewDataFolder();
+        Harness.SaveStock("0123456", 10);
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
             LANBEREX_Edit edit = OpenEdit(gui, "123456");
+            // Three sold: leaving the quantity field again counts them only once.
+            edit.editQuantity.Text = "7";
+            Harness.Call(edit, "editQuantity_leave", edit, EventArgs.Empty);
+            Harness.Call(edit, "editQuantity_leave", edit, EventArgs.Empty);
+            Assert.Equal("3", edit.editYtd.Text);
             edit.editBin.Text = "A12";
             edit.editNotes.Text = "TOP SHELF";
             edit.editInfo.Text = "ORDER IN SPRING";
@@ -80,12 +86,18 @@ public class EditAndSetupTests
     [Fact]
     public void SetupSavesItsSettingsOnlyAfterThePassword()
     {
-        Harness.NewDataFolder();
+        string folder = Harness.NewDataFolder();
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
             Harness.Menu(gui, "menuItemFileSetup");
             LANBEREX_Setup setup = Application.OpenForms.OfType<LANBEREX_Setup>().Single();
+            // A password too long, put back to the previous value, unlocks nothing.
+            setup.editPassword.Text = new string('X', 61);
+            Harness.Answer("Yes");
+            Harness.Call(setup, "editPassword_leave", setup, EventArgs.Empty);
+            setup.passwordEntered();
+            Assert.False(setup.buttonSave.Enabled);
             setup.editPassword.Text = "wrong";
             setup.passwordEntered();
             Assert.False(setup.buttonSave.Enabled);
@@ -95,6 +107,7 @@ public class EditAndSetupTests
             setup.editCompanyname.Text = "Harbor Test Marine";
             setup.checkBoxSound.Checked = false;
             setup.checkBoxSecurity.Checked = true;
+            setup.editFolder.Text = folder;
             Harness.Call(setup, "buttonIxvovo_click", setup, EventArgs.Empty);
             Assert.Equal("110.0", setup.edit2n.Text);
             Harness.Press(setup, "Save changes");
@@ -104,6 +117,9 @@ public class EditAndSetupTests
             Assert.Equal("Harbor Test Marine", ((string)key.GetValue("Company Name")).Trim());
             Assert.Equal("False", key.GetValue("Sounds"));
             Assert.True(LANBEREX_Files.getSecurityBool());
+            // The folder, typed without its closing separator, still leads to the data files.
+            Harness.Type(gui, "123456");
+            Assert.StartsWith("*D1 0123456 WATER PUMP KIT", Harness.Lines(gui)[0]);
         });
     }
 }
