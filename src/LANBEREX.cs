@@ -50,6 +50,8 @@ public class LANBEREX {
     DateTime myDate;
     try {
       myDate = File.GetLastWriteTime(LANBEREX_Files.Directory + LANBEREX_Files.QdiscName);
+      // A missing file gives a date in 1601 and no exception, so its absence is thrown here.
+      if(!File.Exists(LANBEREX_Files.Directory + LANBEREX_Files.QdiscName)) throw new FileNotFoundException();
     }catch(IOException e) {
       myDate = System.DateTime.Now;
       MessageBox.Show("The Qdisc File could not be located.  Perhaps you have moved some files around on your computer. ", "Qdisc File Not Found", System.Windows.Forms.MessageBoxButtons.OK);
@@ -61,6 +63,8 @@ public class LANBEREX {
     DateTime myDate;
     try {
       myDate = File.GetLastWriteTime(LANBEREX_Files.Directory + LANBEREX_Files.PriceName);
+      // A missing file gives a date in 1601 and no exception, so its absence is thrown here.
+      if(!File.Exists(LANBEREX_Files.Directory + LANBEREX_Files.PriceName)) throw new FileNotFoundException();
     }catch(IOException e) {
       myDate = System.DateTime.Now;
       MessageBox.Show("The Price File could not be located.  Perhaps you have moved some files around on your computer. ", "Price File Not Found", System.Windows.Forms.MessageBoxButtons.OK);
@@ -72,6 +76,8 @@ public class LANBEREX {
     DateTime myDate;
     try {
       myDate = File.GetLastWriteTime(LANBEREX_Files.Directory + LANBEREX_Files.StockName);
+      // A missing file gives a date in 1601 and no exception, so its absence is thrown here.
+      if(!File.Exists(LANBEREX_Files.Directory + LANBEREX_Files.StockName)) throw new FileNotFoundException();
     }catch(IOException e) {
       myDate = System.DateTime.Now;
       MessageBox.Show("The Stock File could not be located.  Perhaps you have moved some files around on your computer. ", "Stock File Not Found", System.Windows.Forms.MessageBoxButtons.OK);
@@ -1382,11 +1388,12 @@ public class LANBEREX {
           tempCost = myLANBEREX_Part.getCostPrice((int) OQ);
           totalCost += tempCost * OQ;
           tempString = myLANBEREX_Part.get8ExtendedCostPriceString(OQ);
+          // A part missing from the price book has no cost, so its average cost is kept.
+          myLANBEREX_Bin.recalculateAverageCost(OQ, tempCost);
         } else {
           tempCost = 0;
           tempString = "NOT FOUND";
         }
-        myLANBEREX_Bin.recalculateAverageCost(OQ, tempCost);
         myLANBEREX_Bin.setQty( (short) (myLANBEREX_Bin.getQty() + OQ));
         myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() - OQ));
         // On-order never stays negative. The PO is cleared only when its number appears in the
@@ -2240,7 +2247,7 @@ public class LANBEREX {
     myLANBEREX_ProgressBarGUI.Maximum = (int) LANBEREX_Bin.NumRecords();
     myLANBEREX_ProgressBarGUI.Show();
     LANBEREX_Bin newLANBEREX_Bin = new LANBEREX_Bin();
-    for(int i=1; i<LANBEREX_Bin.NumRecords()-2; i++) {
+    for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       myLANBEREX_ProgressBarGUI.Value = i;
       LANBEREX_Bin.getPart(myLANBEREX_Bin, i);
       myLANBEREX_Part.set7PartNumber(myLANBEREX_Bin.get7PartNumber());
@@ -2250,7 +2257,7 @@ public class LANBEREX {
         multiList1.Add(updates.ToString().PadLeft(5) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get5QtyString() + myLANBEREX_Bin.get5MinString() + myLANBEREX_Bin.get5MaxString() + myLANBEREX_Bin.get5OrderQtyString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + ' ' + myLANBEREX_Bin.get8AvgCostString() + myLANBEREX_Bin.get5YTDString() + " OLD");
         LANBEREX_Bin.copy(myLANBEREX_Bin, newLANBEREX_Bin);
         newLANBEREX_Bin.set7PartNumber(myLANBEREX_Part.get7PartNumber());
-        if(LANBEREX_Bin.savePart(newLANBEREX_Bin)) {  //returns true if part was inserted new and false if part was updated existing
+        if(LANBEREX_Bin.savePart(newLANBEREX_Bin)) {  //returns true if part was updated existing and false if part was inserted new
           multiList1.Add(updates.ToString().PadLeft(5) + ' ' + newLANBEREX_Bin.get7PartNumber() + ' ' + newLANBEREX_Bin.getBin() + newLANBEREX_Bin.get5QtyString() + newLANBEREX_Bin.get5MinString() + newLANBEREX_Bin.get5MaxString() + newLANBEREX_Bin.get5OrderQtyString() + ' ' + newLANBEREX_Bin.getPO() + ' ' + newLANBEREX_Bin.getOrderDate() + ' ' + newLANBEREX_Bin.get8AvgCostString() + newLANBEREX_Bin.get5YTDString() + " REP");
         } else {
           multiList1.Add(updates.ToString().PadLeft(5) + ' ' + newLANBEREX_Bin.get7PartNumber() + ' ' + newLANBEREX_Bin.getBin() + newLANBEREX_Bin.get5QtyString() + newLANBEREX_Bin.get5MinString() + newLANBEREX_Bin.get5MaxString() + newLANBEREX_Bin.get5OrderQtyString() + ' ' + newLANBEREX_Bin.getPO() + ' ' + newLANBEREX_Bin.getOrderDate() + ' ' + newLANBEREX_Bin.get8AvgCostString() + newLANBEREX_Bin.get5YTDString() + " NEW");

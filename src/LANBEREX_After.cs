@@ -50,6 +50,8 @@ internal class LANBEREX_After
 		}
 		catch (IOException e)
 		{
+			// With no stream the file counts no records, so lookups go on without it.
+			myFileStream = null;
 			Console.Out.WriteLine("LANBEREX_After file creation error");
 			System.Windows.Forms.MessageBox.Show("The aftermarket database could not be found.\r\n" + "This probably means that your data files are in the wrong folder.", "Aftermarket Database Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 		}
@@ -186,10 +188,12 @@ internal class LANBEREX_After
 					RecordSeek(mid - 1);
 					ReadAfterPartNumber(aftertemp);
 				}
-				mid++;
+				// Still matching means the walk stopped at the first record, which is read again.
+				if (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) != 0)
+					mid++;
 				RecordSeek(mid - 1);
 				ReadAfter(aftertemp);
-				while ((status == false) & (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid < NumRecords()))
+				while ((status == false) & (Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid <= NumRecords()))
 				{
 					if (aftertemp.EqualsUPC(inAfter))
 					{
@@ -299,7 +303,8 @@ internal class LANBEREX_After
 		long lrecordes = 0;
 		try
 		{
-			lrecordes = myFileStream.Length / RecordLength;
+			if (myFileStream != null)
+				lrecordes = myFileStream.Length / RecordLength;
 		}
 		catch (IOException e)
 		{
@@ -448,7 +453,7 @@ internal class LANBEREX_After
 		LANBEREX_GenericASCIIComparer bac = new LANBEREX_GenericASCIIComparer();
 		System.Array.Sort(allRecords, bac);
 		// Resets the first bar so it shows the write pass from the start.
-		pbg.Value = 1;
+		pbg.Value = 0;
 		RecordSeek(0);
 		for (int i = 0; i < NumRecords(); i++)
 		{

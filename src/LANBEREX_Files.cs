@@ -772,8 +772,7 @@ public class LANBEREX_Files
                         temp_byte = 60;
                     }
                     // ReadBytes returns fewer bytes at end of file. GetString with the clamped
-                    // length then throws ArgumentException, which the IOException handlers do not
-                    // catch.
+                    // length then throws ArgumentException, which is handled as a read error.
                     temp_bytes = br.ReadBytes(60);
                     priceName = asciiEncoding.GetString(temp_bytes, 0, temp_byte);
                     temp_byte = br.ReadByte();
@@ -915,6 +914,11 @@ public class LANBEREX_Files
                     Console.Out.WriteLine("LANBEREX_Files Read error");
                     readOK = 1;
                 }
+                catch (ArgumentException)
+                {
+                    Console.Out.WriteLine("LANBEREX_Files Read error");
+                    readOK = 1;
+                }
                 try
                 {
                     br.Close();
@@ -1005,8 +1009,8 @@ public class LANBEREX_Files
             bw.Write(blanks, 0, 80 - tempByte);
             bw.Write(sounds);
             bw.Write(soundTicks);
-            // hertz is an int, so four bytes are written here, while readDOSSetup reads two.
-            bw.Write(hertz);
+            // hertz is written in the two bytes that readDOSSetup reads.
+            bw.Write((short)hertz);
             bw.Write(details);
             bw.Write(listBased);
             for (int i = 0; i < 10; i++)
@@ -1031,9 +1035,10 @@ public class LANBEREX_Files
             bw.Write(color);
             bw.Write(backg);
             bw.Write(accentColor);
-            // The trailing pad is written after the colour bytes. readDOSSetup reads one dealer
-            // type byte at this position and ignores the rest.
-            bw.Write(blanksMore);
+            // The dealer type letter that readDOSSetup maps back follows the colour bytes, then the
+            // trailing pad, which readDOSSetup ignores.
+            bw.Write((byte)(dealerType == "3" ? 'C' : dealerType == "2" ? 'P' : dealerType == "1" ? 'S' : ' '));
+            bw.Write(blanksMore, 0, 6);
             bw.Write(blanks, 0, 40);
             bw.Write(blanks, 0, 50);
         }

@@ -624,7 +624,8 @@ public class LANBEREX_Part
     long maxPos = -1;
     long numRecs = NumRecords();
     bool found = false;
-		int tempResult = -1;
+		// Stays 0 in an empty file, so the first part takes record 0.
+		int tempResult = 0;
 
     // let's see if the part is already in the database
     LANBEREX_Part comparePartRec = new LANBEREX_Part();
@@ -1087,7 +1088,7 @@ public class LANBEREX_Part
         float myFloatPrice = 0;
         try
         {
-          myFloatPrice = float.Parse(fListPrice);
+          myFloatPrice = float.Parse(fListPrice, System.Globalization.CultureInfo.InvariantCulture);
         }
         catch (System.FormatException e)
         {
@@ -1153,7 +1154,7 @@ public class LANBEREX_Part
       String iListPrice = ListPrice.Substring(0, 5) + '.' + ListPrice.Substring(5, 2);
       try
       {
-        myFloatPrice = float.Parse(iListPrice);
+        myFloatPrice = float.Parse(iListPrice, System.Globalization.CultureInfo.InvariantCulture);
       }
       catch (System.FormatException e)
       {
@@ -1518,7 +1519,7 @@ public class LANBEREX_Part
         float myFloatPrice = 0;
         try
         {
-          myFloatPrice = float.Parse(fListPrice);
+          myFloatPrice = float.Parse(fListPrice, System.Globalization.CultureInfo.InvariantCulture);
         }
         catch (System.FormatException e)
         {
@@ -1547,7 +1548,7 @@ public class LANBEREX_Part
 			float myFloatPrice = 0;
 			try
 			{
-				myFloatPrice = float.Parse(fListPrice);
+				myFloatPrice = float.Parse(fListPrice, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch (System.FormatException e)
 			{
@@ -1569,7 +1570,7 @@ public class LANBEREX_Part
 			String fListPrice = ListPrice.Substring(0, 5) + '.' + ListPrice.Substring(5, 2);
 			try
 			{
-				myFloatPrice = float.Parse(fListPrice);
+				myFloatPrice = float.Parse(fListPrice, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch (System.FormatException e)
 			{
@@ -1586,7 +1587,7 @@ public class LANBEREX_Part
         String fListPrice = Description.Substring(5, 5) + '.' + Description.Substring(11, 2);
         try
         {
-          myFloatPrice = float.Parse(fListPrice);
+          myFloatPrice = float.Parse(fListPrice, System.Globalization.CultureInfo.InvariantCulture);
         }
         catch (System.FormatException e)
         {

@@ -218,7 +218,7 @@ internal class LANBEREX_Qdisc
 
     public static float getQDFloat(int inIndex)
     {
-        return float.Parse((getQD5String(inIndex)));
+        return float.Parse((getQD5String(inIndex)), System.Globalization.CultureInfo.InvariantCulture);
     }
 
     public static String getQD5String(int inIndex)
@@ -248,7 +248,7 @@ internal class LANBEREX_Qdisc
     {
         // Net cost is the list price less the percent. "1250" with list 40 gives (100 - 12.5) /
         // 100 * 40 = 35.
-        return (((100f - float.Parse(QD[inIndex].ToString().Insert(2, "."))) / 100f) * list);
+        return (((100f - float.Parse(QD[inIndex].ToString().Insert(2, "."), System.Globalization.CultureInfo.InvariantCulture)) / 100f) * list);
     }
 
     public static String calcCost8String(int inIndex, float list)
@@ -265,7 +265,7 @@ internal class LANBEREX_Qdisc
         else
         {
             // The result is right-aligned in 8 characters with 2 decimals. 35 becomes "   35.00".
-            return String.Format("{0,8:F2}", (((100f - float.Parse(QD[inIndex].ToString().Insert(2, "."))) / 100f) * list));
+            return String.Format("{0,8:F2}", (((100f - float.Parse(QD[inIndex].ToString().Insert(2, "."), System.Globalization.CultureInfo.InvariantCulture)) / 100f) * list));
         }
     }
 }

@@ -45,6 +45,8 @@ class LANBEREX_Super
 		}
 		catch (System.IO.IOException e)
 		{
+			// With no stream the file counts no records, so lookups go on without supersedes.
+			myFileStream = null;
 			System.Console.Out.WriteLine("LANBEREX_Super file creation error");
 			System.Windows.Forms.MessageBox.Show("The supersede database could not be found.\r\nThis probably means that your data files are in the wrong folder.", "Supersede Database Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 		}
@@ -136,7 +138,8 @@ class LANBEREX_Super
 
 		try
 		{
-			l = myFileStream.Length / RecordLength;
+			if (myFileStream != null)
+				l = myFileStream.Length / RecordLength;
 		}
 		catch (System.IO.IOException e)
 		{

@@ -812,6 +812,7 @@ public class MER_Bin_subset
     catch(IOException e)
     {
       Console.Out.WriteLine("MER_Bin_subset file open error");
+      throw;
     }
   }
 
@@ -828,6 +829,7 @@ public class MER_Bin_subset
     catch(IOException e)
     {
       Console.Out.WriteLine("MER_Bin_subset file open error");
+      throw;
     }
   }
 
@@ -845,7 +847,7 @@ public class MER_Bin_subset
     catch(IOException e)
     {
       Console.Out.WriteLine("MER_Bin_subset file creation error");
-      return;
+      throw;
     }
   }
 
@@ -1197,6 +1199,7 @@ public class MER_Bin_subset
     catch(IOException e)
     {
       Console.Out.WriteLine("MER_Bin_subset Write error");
+      throw;
     }
   }
 

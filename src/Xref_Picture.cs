@@ -129,8 +129,8 @@ public class Xref_Picture : System.Windows.Forms.Form
 
         try
         {
-            // If a stored value is not a number, all four values are rewritten from the fields.
-            // Values parsed before the bad one are kept, and the rest get their defaults.
+            // If a stored value is missing or not a number, all four values are rewritten from the
+            // fields. Values parsed before the bad one are kept, and the rest get their defaults.
             int i = System.Int32.Parse((string)myRegistry.GetValue(myRegLocationXStr + instanceString));
             RegLocationX = i;
             i = System.Int32.Parse((string)myRegistry.GetValue(myRegLocationYStr + instanceString));
@@ -140,7 +140,7 @@ public class Xref_Picture : System.Windows.Forms.Form
             i = System.Int32.Parse((string)myRegistry.GetValue(myRegSizeYStr + instanceString));
             RegSizeY = i;
         }
-        catch (System.FormatException e)
+        catch (System.Exception e) when (e is System.FormatException || e is System.ArgumentNullException)
         {
             System.Console.Out.WriteLine("NumberFormatException reading Registry");
             myRegistry.SetValue(myRegLocationXStr + instanceString, System.Convert.ToString(RegLocationX));
@@ -163,6 +163,8 @@ public class Xref_Picture : System.Windows.Forms.Form
         {
             if (!(this.myBitmap == null))
             {
+                // The box lets go of the bitmap first, so a failed load leaves it empty.
+                pictureBox1.Image = null;
                 this.myBitmap.Dispose();
             }
 

@@ -235,7 +235,7 @@ public static class Harness
     }
 
     /// <summary>Writes one part's stock record into the stock file of the current data folder.</summary>
-    public static void SaveStock(string partNumber, short qty, short min = 0, short max = 0, string bin = "", short ytd = 0)
+    public static void SaveStock(string partNumber, short qty, short min = 0, short max = 0, string bin = "", short ytd = 0, float avgCost = 0)
     {
         LANBEREX_Bin.setFileName(Path.Combine(Environment.CurrentDirectory, "omcstock.txt"));
         LANBEREX_Bin record = new LANBEREX_Bin();
@@ -245,6 +245,7 @@ public static class Harness
         record.setMax(max);
         record.ShortBin = bin;
         record.YTD = ytd;
+        record.setAvgCost(avgCost);
         LANBEREX_Bin.openFile();
         LANBEREX_Bin.savePart(record);
         LANBEREX_Bin.closeFile();

@@ -26,6 +26,7 @@ public class PurchaseOrderTests
         Harness.SaveStock("0123456", 1, 3, 6);
         Harness.SaveStock("0765432", 0, 2, 5);
         Harness.SaveStock("0777777", 4, 2, 5);
+        Harness.SaveStock("0999999", 2, avgCost: 10f);
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
@@ -56,8 +57,12 @@ public class PurchaseOrderTests
             Harness.Call(gui, "DataDisplayListbox_doubleClick", gui, EventArgs.Empty);
             Assert.Equal(" 123456003\r\n 765432  8\r\n", File.ReadAllText(Path.Combine(folder, "PO1.OMC")));
 
+            // A stocked part that is not in the price book keeps its average cost when it comes in.
+            File.AppendAllText(Path.Combine(folder, "PO1.OMC"), " 999999  2\r\n");
             Harness.ChooseFile(Path.Combine(folder, "PO1.OMC"));
             Harness.Menu(gui, "POCheckInPO");
+            Assert.Equal(4, Harness.Stock("0999999").getQty());
+            Assert.Equal("10.00", Harness.Stock("0999999").AvgCostString);
             LANBEREX_Bin kit = Harness.Stock("0123456");
             Assert.Equal(4, kit.getQty());
             Assert.Equal(2, kit.getOrderQty());

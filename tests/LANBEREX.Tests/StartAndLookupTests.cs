@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 /// <summary>The first start, part lookups and the typed commands of the main window.</summary>
@@ -19,6 +22,10 @@ public class StartAndLookupTests
             Assert.Contains("5 Part numbers", ((Label)Harness.Field(gui, "labelPriceFileCount")).Text);
             Assert.Contains("0 Part numbers", ((Label)Harness.Field(gui, "labelStockFileCount")).Text);
             gui.Dispose();
+            // A key kept from before the picture windows stored their places gets them written.
+            Registry.CurrentUser.OpenSubKey(Harness.RegistryKey, true).DeleteValue("Location X0");
+            Harness.Open().Dispose();
+            Assert.NotNull(Registry.CurrentUser.OpenSubKey(Harness.RegistryKey).GetValue("Location X0"));
         });
         Assert.Equal(2 * 162, new FileInfo(Path.Combine(folder, "omcstock.txt")).Length);
     }
@@ -26,7 +33,7 @@ public class StartAndLookupTests
     [Fact]
     public void LookupShowsChainDetailsDiscountsAftermarketAndRevLines()
     {
-        Harness.NewDataFolder();
+        string folder = Harness.NewDataFolder();
         Harness.Run(() =>
         {
             LANBEREX_GUI gui = Harness.Open();
@@ -47,6 +54,25 @@ public class StartAndLookupTests
 
             Harness.Type(gui, "012345678905");
             Assert.StartsWith("*D1 0765432 SPARK PLUG", Harness.Lines(gui)[0]);
+
+            // Where the decimal separator is a comma, the files' prices still read as dollars and cents.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Harness.Type(gui, "123456");
+                Assert.Contains(Harness.Lines(gui), l => l.StartsWith(":  5 05.00    43,39"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            // Without the supersede file the part is still shown, after a warning.
+            File.Delete(Path.Combine(folder, "omcsuper.txt"));
+            Harness.Type(gui, "321000");
+            Assert.StartsWith("*D1 0321000 IMPELLER", Harness.Lines(gui)[0]);
+            Assert.Contains(Harness.Messages, m => m.Contains("supersede database could not be found"));
             gui.Dispose();
         });
     }

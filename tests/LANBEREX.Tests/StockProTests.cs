@@ -88,6 +88,11 @@ public class StockProTests
             Assert.Equal(1, Harness.Stock("0888888").getOrderQty());
         });
         Assert.Equal(6 * 44, new FileInfo(Path.Combine(folder, "omcprice.txt")).Length);
+        // The first part ordered into an empty price file is its first record.
+        File.WriteAllText(Path.Combine(folder, "omcprice.txt"), "");
+        Request(folder, "ORDER", "1.0", "PX0043", "junk", "0888888\tEJP\t1\tNEW HOSE\t0000999");
+        Assert.StartsWith("08888880000999NEW HOSE", File.ReadAllText(Path.Combine(folder, "omcprice.txt")));
+        Assert.Equal(44, new FileInfo(Path.Combine(folder, "omcprice.txt")).Length);
     }
 
     [Fact]
