@@ -110,10 +110,6 @@ public class LANBEREX_AboutGUI : Form
 
 	protected override void Dispose(bool disposing)
 	{
-		// Dispose of our controls as well,
-		// this form just about worthless without them.
-		base.Dispose(true);
-		
 		// General Cleanup
 		if (disposing)
 		{
@@ -121,6 +117,9 @@ public class LANBEREX_AboutGUI : Form
 			if (components != null)
 				components.Dispose();
 		}
+		// Dispose of our controls as well,
+		// this form just about worthless without them.
+		base.Dispose(disposing);
 	}
 	private void HelpAboutButton_click(System.Object source, System.EventArgs e)
 	{

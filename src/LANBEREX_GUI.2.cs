@@ -240,6 +240,8 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         catch(System.IO.IOException)
         {
             System.Console.Out.WriteLine("WinIOException creating LANBEREX_out.txt");
+            // The editor is not started on a file that was not written.
+            return;
         }
 
         Process myProcess = Process.GetCurrentProcess();
@@ -523,6 +525,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
                 // Call the ShowDialog method. This will trigger the document's
                 //  PrintPage event.
                 objPPdialog.ShowDialog();
+                objPPdialog.Dispose();
         }
         catch(Exception ex)
         {

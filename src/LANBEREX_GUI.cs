@@ -208,11 +208,11 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	}
 
 	protected override void Dispose( bool disposing ) {
-		base.Dispose( true );
-
 		if( disposing && components != null ) {
 			components.Dispose();
 		}
+
+		base.Dispose( disposing );
 	}
 
 	[ DllImport( "user32" ) ]

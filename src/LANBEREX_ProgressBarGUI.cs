@@ -14,7 +14,6 @@ public class LANBEREX_ProgressBarGUI : System.Windows.Forms.Form
     //Form overrides dispose to clean up the component list.
     protected override void Dispose(bool disposing)
     {
-        base.Dispose(true);
         if (disposing)
         {
             if (!(components == null))
@@ -22,6 +21,7 @@ public class LANBEREX_ProgressBarGUI : System.Windows.Forms.Form
                 components.Dispose();
             }
         }
+        base.Dispose(disposing);
     }
 
     //NOTE: The following procedure is required by the Windows Form Designer
