@@ -909,12 +909,7 @@ public class LANBEREX_Files
                         }
                     }
                 } // try
-                catch (IOException)
-                {
-                    Console.Out.WriteLine("LANBEREX_Files Read error");
-                    readOK = 1;
-                }
-                catch (ArgumentException)
+                catch (Exception e) when (e is IOException || e is ArgumentException)
                 {
                     Console.Out.WriteLine("LANBEREX_Files Read error");
                     readOK = 1;

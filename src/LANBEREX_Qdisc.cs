@@ -265,7 +265,7 @@ internal class LANBEREX_Qdisc
         else
         {
             // The result is right-aligned in 8 characters with 2 decimals. 35 becomes "   35.00".
-            return String.Format("{0,8:F2}", (((100f - float.Parse(QD[inIndex].ToString().Insert(2, "."), System.Globalization.CultureInfo.InvariantCulture)) / 100f) * list));
+            return String.Format("{0,8:F2}", calcCost(inIndex, list));
         }
     }
 }
