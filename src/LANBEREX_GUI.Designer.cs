@@ -158,7 +158,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.menuItemHelpDivider2 = new System.Windows.Forms.MenuItem();
         this.menuItemHelpAbout = new System.Windows.Forms.MenuItem();
         this.DataDisplayListbox = new System.Windows.Forms.ListBox();
-        this.button1 = new System.Windows.Forms.Button();
+        this.buttonLookup = new System.Windows.Forms.Button();
         this.ProgramName = new System.Windows.Forms.Label();
         this.buttonF1 = new System.Windows.Forms.Button();
         this.buttonF2 = new System.Windows.Forms.Button();
@@ -175,7 +175,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.labelStockFileDate = new System.Windows.Forms.Label();
         this.labelPriceFileCount = new System.Windows.Forms.Label();
         this.labelStockFileCount = new System.Windows.Forms.Label();
-        this.menuItem1 = new System.Windows.Forms.MenuItem();
+        this.menuItemHelpUnlock = new System.Windows.Forms.MenuItem();
         this.SuspendLayout();
         // 
         // CompanyNameLabel
@@ -1167,7 +1167,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
             this.menuItemHelpHug911,
             this.menuItemHelpUpdates,
             this.menuItemHelpDivider2,
-            this.menuItem1,
+            this.menuItemHelpUnlock,
             this.menuItemHelpAbout});
         this.menuItemHelp.Text = "Help";
         // 
@@ -1224,16 +1224,16 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.DataDisplayListbox.SelectedIndexChanged += new System.EventHandler(this.DataDisplayListbox_selectedIndexChanged);
         this.DataDisplayListbox.DoubleClick += new System.EventHandler(this.DataDisplayListbox_doubleClick);
         // 
-        // button1
+        // buttonLookup
         //
-        this.button1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-        this.button1.Location = new System.Drawing.Point(544, 80);
-        this.button1.Name = "button1";
-        this.button1.Size = new System.Drawing.Size(0, 0);
-        this.button1.TabIndex = 5;
-        this.button1.TabStop = false;
-        this.button1.Text = "Harbor Marine Button";
-        this.button1.Click += new System.EventHandler(this.myLookupMethod);
+        this.buttonLookup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+        this.buttonLookup.Location = new System.Drawing.Point(544, 80);
+        this.buttonLookup.Name = "buttonLookup";
+        this.buttonLookup.Size = new System.Drawing.Size(0, 0);
+        this.buttonLookup.TabIndex = 5;
+        this.buttonLookup.TabStop = false;
+        this.buttonLookup.Text = "Harbor Marine Button";
+        this.buttonLookup.Click += new System.EventHandler(this.myLookupMethod);
         // 
         // ProgramName
         // 
@@ -1400,15 +1400,15 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.labelStockFileCount.Text = "Stock Count:   1,750 Part Numbers";
         this.labelStockFileCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
-        // menuItem1
+        // menuItemHelpUnlock
         // 
-        this.menuItem1.Index = 6;
-        this.menuItem1.Text = "License Unlock";
-        this.menuItem1.Click += new System.EventHandler(this.menuItemHelpAbout_click);
+        this.menuItemHelpUnlock.Index = 6;
+        this.menuItemHelpUnlock.Text = "License Unlock";
+        this.menuItemHelpUnlock.Click += new System.EventHandler(this.menuItemHelpAbout_click);
         //
         // LANBEREX_GUI
         //
-        this.AcceptButton = this.button1;
+        this.AcceptButton = this.buttonLookup;
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
         this.CancelButton = this.buttonF3;
         this.ClientSize = new System.Drawing.Size(608, 425);
@@ -1427,7 +1427,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
         this.Controls.Add(this.buttonF2);
         this.Controls.Add(this.buttonF1);
         this.Controls.Add(this.ProgramName);
-        this.Controls.Add(this.button1);
+        this.Controls.Add(this.buttonLookup);
         this.Controls.Add(this.DataDisplayListbox);
         this.Controls.Add(this.HeaderListbox);
         this.Controls.Add(this.EnterPartnumberEdit);

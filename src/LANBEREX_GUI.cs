@@ -244,10 +244,10 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	internal int windowCount;
 	internal int titleBarHeight = 0;
 	static private string interfaceVersion;
-	static private string commandIdentifier; // for the prober command
+	static private string commandIdentifier; // for the StockPro command
 	static private string requestDateTime;
 	static private string commandType;   //for request string
-	// prober file and static lines
+	// StockPro exchange and acknowledgement files
 	static private string exchangeFile;
 	static private string ackFile;
 
@@ -381,17 +381,17 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	{
 		windowCount = windowMax - 1;
 
-		int foo;
+		int milliseconds;
 		// The entry box holds the timer interval in milliseconds. Text that is not a number falls
 		// back to 1000 ms.
-		try {foo = int.Parse(EnterPartnumberEdit.Text);}
-		catch (FormatException) { foo = 1000; }
+		try {milliseconds = int.Parse(EnterPartnumberEdit.Text);}
+		catch (FormatException) { milliseconds = 1000; }
 
 		// Each call toggles the slideshow: the first starts the timer and the next disposes it.
 		if (demoTimer == null) {
 			demoTimer = new System.Windows.Forms.Timer();
 			demoTimer.Tick += new EventHandler(demoCallBack);
-			demoTimer.Interval = foo;
+			demoTimer.Interval = milliseconds;
 			demoTimer.Enabled = true;
 		}
 		else
@@ -429,15 +429,15 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	{
 		DataDisplayListbox.Items.Clear();
 		DataDisplayListbox.BeginUpdate();
-		int i,num;
-		string foo;
+		int i,width;
+		string line;
 		// Every row is padded to 82 characters so the list lines up under the fixed-width header
 		// strings.
-		num = 82;
+		width = 82;
 		for (i=0;i<inVector.Count;i++)
 			{
-			foo = (string) inVector[i];
-			DataDisplayListbox.Items.Add(foo.PadRight(num));
+			line = (string) inVector[i];
+			DataDisplayListbox.Items.Add(line.PadRight(width));
 		}
 		DataDisplayListbox.EndUpdate();
 	}
@@ -446,43 +446,43 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	{
 		DataDisplayListbox.Items.Clear();
 		DataDisplayListbox.BeginUpdate();
-		int i,num;
-		string foo;
-		bool myFlag;
-		num = 82;
+		int i,width;
+		string line;
+		bool show;
+		width = 82;
 		for (i=0;i<inVector.Count;i++)
 		{
-			foo = (string) inVector[i];
+			line = (string) inVector[i];
 			// Short rows are padded before being cut to 82 characters. This guarantees the
 			// Substring(0,20) and Substring(0,51) calls below never run past the end. For example,
 			// a 10-character row becomes 94 characters and is then cut to 82.
-			if (foo.Length < num) {foo = foo + "                                                                                    ";}
-			foo = foo.Substring(0,num);		//strip everything past char num
+			if (line.Length < width) {line = line + "                                                                                    ";}
+			line = line.Substring(0,width);		//strip everything past char width
 
-			myFlag = true;
+			show = true;
 			// Detail rows are recognised only by their leading text: INF, Y1:, LANBEREX, ':', MIN or
 			// Buy. Hiding Details hides all of them. Each child option below hides only its own
 			// prefix.
 			if (!menuItemOptionsDetails.Checked & 
-				(foo.Substring(0,3).Equals("INF") | foo.Substring(0,3).Equals("Y1:") | 
-				foo.Substring(0,8).Equals("LANBEREX") | foo.Substring(0,1).Equals(":") | 
-				foo.Substring(0,3).Equals("MIN") | foo.Substring(0,3).Equals("Buy"))) {myFlag = false;}
+				(line.Substring(0,3).Equals("INF") | line.Substring(0,3).Equals("Y1:") | 
+				line.Substring(0,8).Equals("LANBEREX") | line.Substring(0,1).Equals(":") | 
+				line.Substring(0,3).Equals("MIN") | line.Substring(0,3).Equals("Buy"))) {show = false;}
 			if (!menuItemOptionsAftermarket.Checked & 
-				foo.Substring(0,20).Equals("                +SEE")) {myFlag = false;}
-			if (!menuItemOptionsRevSS.Checked & foo.Substring(0,3).Equals("Rev")) {myFlag = false;}
-			if (!menuItemInfoLine.Checked & foo.Substring(0,3).Equals("INF")) {myFlag = false;}
-			if (!menuItemHistory.Checked & foo.Substring(0,3).Equals("Y1:")) {myFlag = false;}
-			if (!menuItemPrices.Checked & foo.Substring(0,8).Equals("LANBEREX")) {myFlag = false;}
-			if (!menuItemPrices.Checked & foo.Substring(0,1).Equals(":")) {myFlag = false;}
-			if (!menuItemMinMax.Checked & foo.Substring(0,3).Equals("MIN")) {myFlag = false;}
+				line.Substring(0,20).Equals("                +SEE")) {show = false;}
+			if (!menuItemOptionsRevSS.Checked & line.Substring(0,3).Equals("Rev")) {show = false;}
+			if (!menuItemInfoLine.Checked & line.Substring(0,3).Equals("INF")) {show = false;}
+			if (!menuItemHistory.Checked & line.Substring(0,3).Equals("Y1:")) {show = false;}
+			if (!menuItemPrices.Checked & line.Substring(0,8).Equals("LANBEREX")) {show = false;}
+			if (!menuItemPrices.Checked & line.Substring(0,1).Equals(":")) {show = false;}
+			if (!menuItemMinMax.Checked & line.Substring(0,3).Equals("MIN")) {show = false;}
 			// Aftermarket "+SEE" rows are kept but cut to 51 characters when details are off, or
 			// when details are on but prices are hidden.
-			if ( (!menuItemOptionsDetails.Checked & foo.Substring(0,20).Equals("                +SEE"))
-				| (menuItemOptionsDetails.Checked & !menuItemPrices.Checked & foo.Substring(0,20).Equals("                +SEE")) ) 
-				{foo = foo.Substring(0,51);}
+			if ( (!menuItemOptionsDetails.Checked & line.Substring(0,20).Equals("                +SEE"))
+				| (menuItemOptionsDetails.Checked & !menuItemPrices.Checked & line.Substring(0,20).Equals("                +SEE")) ) 
+				{line = line.Substring(0,51);}
 			// The hide rules only apply on the Part Number Lookup screen, identified by the third
 			// header row. Report screens always show every row.
-			if (myFlag || !HeaderListbox.Items[2].Equals("Part Number Lookup")) {DataDisplayListbox.Items.Add(foo);}
+			if (show || !HeaderListbox.Items[2].Equals("Part Number Lookup")) {DataDisplayListbox.Items.Add(line);}
 		}
 		DataDisplayListbox.EndUpdate();
 	}
@@ -492,7 +492,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 		if (Xref_MGF.openFile()) 
 		{
 			ArrayList imageVector = null;
-			string foo,hero = "";
+			string line,pictureKey = "";
 			windowCount = -1;
 			// Pictures are shown only while the lookup count stays within the picture limit. Past
 			// that limit, lookups still work without pictures.
@@ -501,19 +501,19 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 				{
 					// Forty spaces of padding keep Substring(32,15), which reaches index 46,
 					// inside the string for short rows.
-					foo = (string) inVector[i] + "                                        ";
-					if  (menuItemOptionsAftermarket.Checked & foo.Substring(0,20).Equals("                +SEE")) {
+					line = (string) inVector[i] + "                                        ";
+					if  (menuItemOptionsAftermarket.Checked & line.Substring(0,20).Equals("                +SEE")) {
 						// The picture key is the three characters at index 21 plus the trimmed
 						// part number at index 32.
-						hero = foo.Substring(21,3) + foo.Substring(32,15).Trim(); //"LANBEREX" or "OMC" or "YAM" or "MER" plus the part number without the 3 decimal points
-						imageVector = myLANBEREX.lookupMGF(hero);
+						pictureKey = line.Substring(21,3) + line.Substring(32,15).Trim(); //"LANBEREX" or "OMC" or "YAM" or "MER" plus the part number without the 3 decimal points
+						imageVector = myLANBEREX.lookupMGF(pictureKey);
 					}
-					else if (!foo.Substring(0,3).Equals("Rev") & !foo.Substring(0,3).Equals("INF") & !foo.Substring(0,3).Equals("Y1:") & !foo.Substring(0,8).Equals("LANBEREX") & !foo.Substring(0,1).Equals(":") & !foo.Substring(0,3).Equals("MIN") ) {
+					else if (!line.Substring(0,3).Equals("Rev") & !line.Substring(0,3).Equals("INF") & !line.Substring(0,3).Equals("Y1:") & !line.Substring(0,8).Equals("LANBEREX") & !line.Substring(0,1).Equals(":") & !line.Substring(0,3).Equals("MIN") ) {
 						// Stock part pictures are looked up under the OMC prefix, but the window
 						// title is then set with the LANBEREX prefix.
-						hero = "OMC" + foo.Substring(4,7);
-						imageVector = myLANBEREX.lookupMGF(hero);
-						hero = "LANBEREX" + foo.Substring(4,7);
+						pictureKey = "OMC" + line.Substring(4,7);
+						imageVector = myLANBEREX.lookupMGF(pictureKey);
+						pictureKey = "LANBEREX" + line.Substring(4,7);
 					}
 					else {imageVector = null;}
 					if (imageVector != null)
@@ -528,9 +528,9 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 							if (myPicture[windowCount] == null) {myPicture[windowCount] = new Xref_Picture(windowCount,LANBEREX_Files.MyRegStr);}
 							try
 							{
-								foo = ((string)imageVector[j]).Trim();
-								myPicture[windowCount].setImage(LANBEREX_Files.Directory + foo,LANBEREX_Files.Directory + defaultImage);
-								myPicture[windowCount].Text = hero;	// put the image tile text in the picture window
+								line = ((string)imageVector[j]).Trim();
+								myPicture[windowCount].setImage(LANBEREX_Files.Directory + line,LANBEREX_Files.Directory + defaultImage);
+								myPicture[windowCount].Text = pictureKey;	// put the image tile text in the picture window
 								myPicture[windowCount].Show();
 								myPicture[windowCount].Focus();
 								myPicture[windowCount].sizeImage( menuItemViewCropPictureWindows.Checked );
@@ -620,7 +620,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	internal System.Windows.Forms.MenuItem menuItemHelpAbout;
 	internal System.Windows.Forms.MenuItem menuItemHelp;
 	internal System.Windows.Forms.ListBox DataDisplayListbox;
-	internal System.Windows.Forms.Button button1;
+	internal System.Windows.Forms.Button buttonLookup;
 	internal System.Windows.Forms.Label ProgramName;
 	internal System.Windows.Forms.Button buttonF1;
 	internal System.Windows.Forms.Button buttonF2;
@@ -765,7 +765,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form {
 	private System.Windows.Forms.MenuItem menuItemStockExcelImport;
 	private System.Windows.Forms.MenuItem menuItemStockSelectiveImport;
 	private System.Windows.Forms.MenuItem menuItemStockChangeBin;
-	private System.Windows.Forms.MenuItem menuItem1;
+	private System.Windows.Forms.MenuItem menuItemHelpUnlock;
 		
 	/// <summary>
 	/// Required designer variable.

@@ -15,7 +15,7 @@ public partial class LANBEREX_GUI : Form
     Xref_MGF.openFile();
 	  if (DataDisplayListbox.SelectedIndex != -1) 
 	    {
-		    System.String indexString = (string)DataDisplayListbox.SelectedItem.ToString();
+		    System.String indexString = DataDisplayListbox.SelectedItem.ToString();
 		    // Only rows that hold a part number may be edited. Headings, info, summary and "Buy"
 		    // lines are rejected, and so is any list whose first header line lacks the part number
 		    // heading. The single | operator evaluates every test, not only up to the first match.
@@ -70,13 +70,12 @@ public partial class LANBEREX_GUI : Form
                     // The picture lookup key is "LANBEREX" plus the part number padded with zeros to
                     // seven digits. For example, "1234" becomes "LANBEREX0001234".
                     String targetPartnumber="LANBEREX"+partNumber.PadLeft(7,'0');
-                    ArrayList myVector1 = null;
-                    myVector1 = myLANBEREX.lookupMGF(targetPartnumber);
+                    ArrayList imageVector = myLANBEREX.lookupMGF(targetPartnumber);
                     // The counter starts at -1 so that the first increment in the loop selects
                     // slot 0.
                     windowCount=-1;  // reset index
-                    if (myVector1 != null)
-                          for (int j=0; j < myVector1.Count; j++)
+                    if (imageVector != null)
+                          for (int j=0; j < imageVector.Count; j++)
                               {
                                   windowCount++;
                                 // Once every slot is used, each further image reuses the last
@@ -89,7 +88,7 @@ public partial class LANBEREX_GUI : Form
                                     myPicture[windowCount] = new Xref_Picture(windowCount,LANBEREX_Files.MyRegStr);
                                 try
                                     {
-                                        String imageFile = ((String)myVector1[j]).Trim();
+                                        String imageFile = ((String)imageVector[j]).Trim();
                                         myPicture[windowCount].setImage(LANBEREX_Files.Directory+imageFile, LANBEREX_Files.Directory+defaultImage);
                                         myPicture[windowCount].Text = targetPartnumber;
                                         myPicture[windowCount].Show();
@@ -136,7 +135,7 @@ public partial class LANBEREX_GUI : Form
       // cleared once the result is shown.
       EnterPartnumberEdit.Text = "Working...";
       HeaderListbox.Items.Clear();
-  HeaderListbox.Items.Add("##### PART#.. BIN#..  QTY  MIN  MAX  ORD PO#..... ORD_DATE NOTES...............");
+  HeaderListbox.Items.Add(Report_F4_1_7);
       HeaderListbox.Items.Add("");
       HeaderListbox.Items.Add(POLowStockReport.Text);
         this.Cursor = Cursors.WaitCursor;
@@ -772,8 +771,7 @@ public partial class LANBEREX_GUI : Form
                 if (DesktopBounds.Width > LANBEREX_Files.getRegMinSizeX() && 
                     DesktopBounds.Height > LANBEREX_Files.getRegMinSizeY())
                   {
-                      System.Drawing.Point loc = DesktopLocation;
-                      LANBEREX_Files.setRegLocation(loc.X, DesktopLocation.Y);
+                      LANBEREX_Files.setRegLocation(DesktopLocation.X, DesktopLocation.Y);
                   } //if
             } //if
   } // method

@@ -8,8 +8,8 @@ public partial class LANBEREX_GUI : Form
 {
  private void LANBEREX_GUI_resize(object source, EventArgs e)
   {
-    System.Drawing.Font EFO_Font;
-    System.Drawing.Font BCU_Font;
+    System.Drawing.Font buttonFont;
+    System.Drawing.Font listFont;
     System.Drawing.Font myBoldFont;
     int y;
 
@@ -27,10 +27,10 @@ public partial class LANBEREX_GUI : Form
 	menuItemFont18.Checked = false;
 	menuItemFont19.Checked = false;
 
-	String EGCSemiColon = "Courier New";
-	String SmallSerif = "Courier New";
-	String MediumMono = "Courier New";
-	String myBold = "Courier New";
+	String labelFontName = "Courier New";
+	String buttonFontName = "Courier New";
+	String listFontName = "Courier New";
+	String boldFontName = "Courier New";
 	int size = 8;
 
 	int x;
@@ -46,10 +46,10 @@ public partial class LANBEREX_GUI : Form
 		  size = 8;
 		  // Only the two smallest tiers give the buttons a different face (Arial here, then
 		  // Microsoft Sans Serif). Every other face name holds Courier New.
-		  EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 8, System.Drawing.FontStyle.Bold);
-		  EFO_Font = new System.Drawing.Font("Arial", 6);
-		  BCU_Font = new System.Drawing.Font(MediumMono, 8-1);
-		  myBoldFont = new System.Drawing.Font(myBold, 7, System.Drawing.FontStyle.Bold);
+		  EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 8, System.Drawing.FontStyle.Bold);
+		  buttonFont = new System.Drawing.Font("Arial", 6);
+		  listFont = new System.Drawing.Font(listFontName, 8-1);
+		  myBoldFont = new System.Drawing.Font(boldFontName, 7, System.Drawing.FontStyle.Bold);
 		  menuItemFont08.Checked = true;
 		}
         else
@@ -58,56 +58,56 @@ public partial class LANBEREX_GUI : Form
           { 
 			// Size 9 uses 7.75 points for the entry and list fonts. The layout below reads only
 			// the button font size, so the fraction does not move anything.
-			size = 9; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 9, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font("Microsoft Sans Serif", 9-2); BCU_Font = new System.Drawing.Font(MediumMono, 9-1.25f); myBoldFont = new System.Drawing.Font(myBold, 9-1.25f, System.Drawing.FontStyle.Bold);
+			size = 9; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 9, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font("Microsoft Sans Serif", 9-2); listFont = new System.Drawing.Font(listFontName, 9-1.25f); myBoldFont = new System.Drawing.Font(boldFontName, 9-1.25f, System.Drawing.FontStyle.Bold);
 			menuItemFont09.Checked = true;
 		  }
           else
           {
             if (x < Size11)
             { 
-			  size = 10; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 10, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 10-2); BCU_Font = new System.Drawing.Font(MediumMono, 10-1); myBoldFont = new System.Drawing.Font(myBold, 10-1, System.Drawing.FontStyle.Bold);
+			  size = 10; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 10, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 10-2); listFont = new System.Drawing.Font(listFontName, 10-1); myBoldFont = new System.Drawing.Font(boldFontName, 10-1, System.Drawing.FontStyle.Bold);
 			menuItemFont10.Checked = true;
 			}
             else
             {
               if (x < Size12)
               { 
-				size = 11; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 11, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif,11-2); BCU_Font = new System.Drawing.Font(MediumMono, 11-1); myBoldFont = new System.Drawing.Font(myBold, 11-1, System.Drawing.FontStyle.Bold);
+				size = 11; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 11, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName,11-2); listFont = new System.Drawing.Font(listFontName, 11-1); myBoldFont = new System.Drawing.Font(boldFontName, 11-1, System.Drawing.FontStyle.Bold);
 				menuItemFont11.Checked = true;
 			  }
               else
               {
                 if (x < Size13)
                 { 
-					size = 12; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 12, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif,10); BCU_Font = new System.Drawing.Font(MediumMono, 11); myBoldFont = new System.Drawing.Font(myBold, 11, System.Drawing.FontStyle.Bold);
+					size = 12; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 12, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName,10); listFont = new System.Drawing.Font(listFontName, 11); myBoldFont = new System.Drawing.Font(boldFontName, 11, System.Drawing.FontStyle.Bold);
 					menuItemFont12.Checked = true;
 				}
                 else
                 {
                   if (x < Size14)
                   { 
-					size = 13; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 13, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 11); BCU_Font = new System.Drawing.Font(MediumMono, 12); myBoldFont = new System.Drawing.Font(myBold, 12, System.Drawing.FontStyle.Bold);
+					size = 13; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 13, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 11); listFont = new System.Drawing.Font(listFontName, 12); myBoldFont = new System.Drawing.Font(boldFontName, 12, System.Drawing.FontStyle.Bold);
 					menuItemFont13.Checked = true;
 				  }
                   else
                   { 
                     if (x < Size15)
                     { 
-						size = 14; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 14, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 12); BCU_Font = new System.Drawing.Font(MediumMono, 14); myBoldFont = new System.Drawing.Font(myBold, 14, System.Drawing.FontStyle.Bold);
+						size = 14; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 14, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 12); listFont = new System.Drawing.Font(listFontName, 14); myBoldFont = new System.Drawing.Font(boldFontName, 14, System.Drawing.FontStyle.Bold);
 						menuItemFont14.Checked = true;
 					}
                     else
                     { 
                       if (x < Size16)
                       { 
-						  size = 15; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 15, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 13); BCU_Font = new System.Drawing.Font(MediumMono, 15); myBoldFont = new System.Drawing.Font(myBold, 15, System.Drawing.FontStyle.Bold);
+						  size = 15; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 15, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 13); listFont = new System.Drawing.Font(listFontName, 15); myBoldFont = new System.Drawing.Font(boldFontName, 15, System.Drawing.FontStyle.Bold);
 						  menuItemFont15.Checked = true;
 						}
                       else
                       { 
                         if (x < Size17)
                         { 
-							size = 16; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 16, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 14); BCU_Font = new System.Drawing.Font(MediumMono, 16); myBoldFont = new System.Drawing.Font(myBold, 16, System.Drawing.FontStyle.Bold);
+							size = 16; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 16, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 14); listFont = new System.Drawing.Font(listFontName, 16); myBoldFont = new System.Drawing.Font(boldFontName, 16, System.Drawing.FontStyle.Bold);
 							menuItemFont16.Checked = true;
 						}
                       else
@@ -116,19 +116,19 @@ public partial class LANBEREX_GUI : Form
                         { 
 							// From size 12 up the sizes are a table, not offsets. The list fonts
 							// jump from 16 to 18 between sizes 16 and 17.
-							size = 17; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 17, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 15); BCU_Font = new System.Drawing.Font(MediumMono, 18); myBoldFont = new System.Drawing.Font(myBold, 18, System.Drawing.FontStyle.Bold);
+							size = 17; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 17, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 15); listFont = new System.Drawing.Font(listFontName, 18); myBoldFont = new System.Drawing.Font(boldFontName, 18, System.Drawing.FontStyle.Bold);
 							menuItemFont17.Checked = true;
 						}
                         else
                         { 
                           if (x < Size19)
                           { 
-							  size = 18; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 18, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 16); BCU_Font = new System.Drawing.Font(MediumMono, 19); myBoldFont = new System.Drawing.Font(myBold, 19, System.Drawing.FontStyle.Bold);
+							  size = 18; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 18, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 16); listFont = new System.Drawing.Font(listFontName, 19); myBoldFont = new System.Drawing.Font(boldFontName, 19, System.Drawing.FontStyle.Bold);
 							  menuItemFont18.Checked = true;
 						  }
                           else
                           { 
-							  size = 19; EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 19, System.Drawing.FontStyle.Bold); EFO_Font = new System.Drawing.Font(SmallSerif, 17); BCU_Font = new System.Drawing.Font(MediumMono, 20); myBoldFont = new System.Drawing.Font(myBold, 20, System.Drawing.FontStyle.Bold);
+							  size = 19; EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 19, System.Drawing.FontStyle.Bold); buttonFont = new System.Drawing.Font(buttonFontName, 17); listFont = new System.Drawing.Font(listFontName, 20); myBoldFont = new System.Drawing.Font(boldFontName, 20, System.Drawing.FontStyle.Bold);
 							  menuItemFont19.Checked = true;
 							  }
 	                    }
@@ -153,108 +153,107 @@ public partial class LANBEREX_GUI : Form
 	  {
         // C# has no octal literals, so 08 and 09 are plain 8 and 9.
         case 08:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 8, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font("Arial", 6);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 8-1);
-			myBoldFont = new System.Drawing.Font(myBold, 7, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 8, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font("Arial", 6);
+		    listFont = new System.Drawing.Font(listFontName, 8-1);
+			myBoldFont = new System.Drawing.Font(boldFontName, 7, System.Drawing.FontStyle.Bold);
 		    menuItemFont08.Checked = true;
 			break;
         case 09:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 9, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font("Microsoft Sans Serif", 9-2);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 9-1.25f);
-			myBoldFont = new System.Drawing.Font(myBold, 9-1.25f, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 9, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font("Microsoft Sans Serif", 9-2);
+		    listFont = new System.Drawing.Font(listFontName, 9-1.25f);
+			myBoldFont = new System.Drawing.Font(boldFontName, 9-1.25f, System.Drawing.FontStyle.Bold);
 		    menuItemFont09.Checked = true;
 			break;
         case 10:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 10, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif, 10-2);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 10-1);
-			myBoldFont = new System.Drawing.Font(myBold, 10-1, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 10, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName, 10-2);
+		    listFont = new System.Drawing.Font(listFontName, 10-1);
+			myBoldFont = new System.Drawing.Font(boldFontName, 10-1, System.Drawing.FontStyle.Bold);
 		    menuItemFont10.Checked = true;
 			break;
         case 11:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 11, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,11-2);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 11-1);
-			myBoldFont = new System.Drawing.Font(myBold, 11-1, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 11, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,11-2);
+		    listFont = new System.Drawing.Font(listFontName, 11-1);
+			myBoldFont = new System.Drawing.Font(boldFontName, 11-1, System.Drawing.FontStyle.Bold);
 		    menuItemFont11.Checked = true;
 			break;
         case 12:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 12, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,10);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 11);
-			myBoldFont = new System.Drawing.Font(myBold, 11, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 12, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,10);
+		    listFont = new System.Drawing.Font(listFontName, 11);
+			myBoldFont = new System.Drawing.Font(boldFontName, 11, System.Drawing.FontStyle.Bold);
 		    menuItemFont12.Checked = true;
 			break;
         case 13:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 13, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,11);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 12);
-			myBoldFont = new System.Drawing.Font(myBold, 12, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 13, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,11);
+		    listFont = new System.Drawing.Font(listFontName, 12);
+			myBoldFont = new System.Drawing.Font(boldFontName, 12, System.Drawing.FontStyle.Bold);
 		    menuItemFont13.Checked = true;
 			break;
         case 14:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 14, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,12);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 14);
-			myBoldFont = new System.Drawing.Font(myBold, 14, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 14, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,12);
+		    listFont = new System.Drawing.Font(listFontName, 14);
+			myBoldFont = new System.Drawing.Font(boldFontName, 14, System.Drawing.FontStyle.Bold);
 		    menuItemFont14.Checked = true;
 			break;
         case 15:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 15, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,13);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 15);
-			myBoldFont = new System.Drawing.Font(myBold, 15, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 15, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,13);
+		    listFont = new System.Drawing.Font(listFontName, 15);
+			myBoldFont = new System.Drawing.Font(boldFontName, 15, System.Drawing.FontStyle.Bold);
 		    menuItemFont15.Checked = true;
 			break;
         case 16:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 16, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,14);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 16);
-			myBoldFont = new System.Drawing.Font(myBold, 16, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 16, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,14);
+		    listFont = new System.Drawing.Font(listFontName, 16);
+			myBoldFont = new System.Drawing.Font(boldFontName, 16, System.Drawing.FontStyle.Bold);
 		    menuItemFont16.Checked = true;
 			break;
         case 17:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 17, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,15);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 18);
-			myBoldFont = new System.Drawing.Font(myBold, 18, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 17, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,15);
+		    listFont = new System.Drawing.Font(listFontName, 18);
+			myBoldFont = new System.Drawing.Font(boldFontName, 18, System.Drawing.FontStyle.Bold);
 		    menuItemFont17.Checked = true;
 			break;
         case 18:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 18, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,16);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 19);
-			myBoldFont = new System.Drawing.Font(myBold, 19, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 18, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,16);
+		    listFont = new System.Drawing.Font(listFontName, 19);
+			myBoldFont = new System.Drawing.Font(boldFontName, 19, System.Drawing.FontStyle.Bold);
 		    menuItemFont18.Checked = true;
 			break;
         case 19:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 19, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif,17);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 20);
-			myBoldFont = new System.Drawing.Font(myBold, 20, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 19, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName,17);
+		    listFont = new System.Drawing.Font(listFontName, 20);
+			myBoldFont = new System.Drawing.Font(boldFontName, 20, System.Drawing.FontStyle.Bold);
 		    menuItemFont19.Checked = true;
 			break;
         default:
-			EnterPartnumberLabel.Font = new System.Drawing.Font(EGCSemiColon, 11, System.Drawing.FontStyle.Bold);
-			EFO_Font = new System.Drawing.Font(SmallSerif, 9);
-		    BCU_Font = new System.Drawing.Font(MediumMono, 10);
-			myBoldFont = new System.Drawing.Font(myBold, 10, System.Drawing.FontStyle.Bold);
+			EnterPartnumberLabel.Font = new System.Drawing.Font(labelFontName, 11, System.Drawing.FontStyle.Bold);
+			buttonFont = new System.Drawing.Font(buttonFontName, 9);
+		    listFont = new System.Drawing.Font(listFontName, 10);
+			myBoldFont = new System.Drawing.Font(boldFontName, 10, System.Drawing.FontStyle.Bold);
 		    menuItemFont11.Checked = true;
 			break;
 	  };
     }
 
-	// top is used as the left edge of both lists, not as a vertical position.
-	int top = 1;
+	int left = 1;
 	// Both lists are 17 pixels narrower than the window.
 	int scrollbar = 17;
-    HeaderListbox.Location = new System.Drawing.Point(top, 110);
+    HeaderListbox.Location = new System.Drawing.Point(left, 110);
 	// The detail list's top follows the button font size. Size 12 uses a 10-point button font, so
 	// the list starts at 131.
-	y = (int)EFO_Font.Size + 121;
-	DataDisplayListbox.Location = new System.Drawing.Point(top, y);
+	y = (int)buttonFont.Size + 121;
+	DataDisplayListbox.Location = new System.Drawing.Point(left, y);
 	// The label takes the left half less 60 pixels. The entry box starts at the middle and stops
 	// 90 pixels short of the right edge.
 	EnterPartnumberLabel.Width = (this.DesktopBounds.Width/2)-60;
@@ -262,55 +261,55 @@ public partial class LANBEREX_GUI : Form
     EnterPartnumberEdit.Location = new System.Drawing.Point(this.DesktopBounds.Width/2, 80);
     HeaderListbox.Width = this.DesktopBounds.Width - (scrollbar);
     DataDisplayListbox.Width = this.DesktopBounds.Width - (scrollbar);
-    int bh = (int)EFO_Font.Size;
+    int bh = (int)buttonFont.Size;
     int h = bh * 2 + 2;
     // bh is the button font size cut to whole points. Buttons are bh*2+2 tall and their top sits
     // bv+46 above the bottom of the window. At size 8 (button font 6) they are 14 pixels tall and
     // start 77 pixels up.
     int bv = bh*2 + 19;
-    buttonF1.Font = EFO_Font; buttonF1.Height = h;
-    buttonF2.Font = EFO_Font; buttonF2.Height = h;
-    buttonF3.Font = EFO_Font; buttonF3.Height = h;
-    buttonF4.Font = EFO_Font; buttonF4.Height = h;
-    buttonF5.Font = EFO_Font; buttonF5.Height = h;
-    buttonF6.Font = EFO_Font; buttonF6.Height = h;
-    buttonF7.Font = EFO_Font; buttonF7.Height = h;
-    buttonF8.Font = EFO_Font; buttonF8.Height = h;
-    buttonF9.Font = EFO_Font; buttonF9.Height = h;
-    buttonF10.Font = EFO_Font;buttonF10.Height = h;
-	EnterPartnumberEdit.Font = BCU_Font;
+    buttonF1.Font = buttonFont; buttonF1.Height = h;
+    buttonF2.Font = buttonFont; buttonF2.Height = h;
+    buttonF3.Font = buttonFont; buttonF3.Height = h;
+    buttonF4.Font = buttonFont; buttonF4.Height = h;
+    buttonF5.Font = buttonFont; buttonF5.Height = h;
+    buttonF6.Font = buttonFont; buttonF6.Height = h;
+    buttonF7.Font = buttonFont; buttonF7.Height = h;
+    buttonF8.Font = buttonFont; buttonF8.Height = h;
+    buttonF9.Font = buttonFont; buttonF9.Height = h;
+    buttonF10.Font = buttonFont;buttonF10.Height = h;
+	EnterPartnumberEdit.Font = listFont;
     HeaderListbox.Font = myBoldFont;
-    DataDisplayListbox.Font = BCU_Font;
+    DataDisplayListbox.Font = listFont;
 
 	// buttonsbarh is four times the button font size. The larger it is, the narrower the buttons,
-	// and tmpz drops by one pixel for every 10 pixels of it.
+	// and stepMargin drops by one pixel for every 10 pixels of it.
 	int buttonsbarh = bh * 4;
 
-	int tiny = 2;
-	// Buttons are spaced by (W - tmpz)/10 but sized by (W - bh*4)/10, which leaves a small gap
+	int buttonLeft = 2;
+	// Buttons are spaced by (W - stepMargin)/10 but sized by (W - bh*4)/10, which leaves a small gap
 	// between them. With W = 800 and bh = 10, each button is (800-40)/10 = 76 wide and the step is
 	// (800-16)/10 = 78, so the gap is 2 pixels and button ten spans 704 to 780. The step is
 	// divided before it is multiplied, so every button moves by the same whole number of pixels.
-	int tmpz = 20-(buttonsbarh/10);
-	buttonF1.Location = new System.Drawing.Point(tiny, this.DesktopBounds.Height-(46 + bv));
+	int stepMargin = 20-(buttonsbarh/10);
+	buttonF1.Location = new System.Drawing.Point(buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF1.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF2.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF2.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF2.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF3.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*2+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF3.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*2+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF3.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF4.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*3+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF4.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*3+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF4.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF5.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*4+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF5.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*4+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF5.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF6.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*5+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF6.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*5+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF6.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF7.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*6+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF7.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*6+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF7.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF8.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*7+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF8.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*7+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF8.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF9.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*8+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF9.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*8+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF9.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
-    buttonF10.Location = new System.Drawing.Point((this.DesktopBounds.Width-tmpz)/10*9+tiny, this.DesktopBounds.Height-(46 + bv));
+    buttonF10.Location = new System.Drawing.Point((this.DesktopBounds.Width-stepMargin)/10*9+buttonLeft, this.DesktopBounds.Height-(46 + bv));
     buttonF10.Width = (this.DesktopBounds.Width-buttonsbarh)/10;
 
 	y = 188;

@@ -83,9 +83,9 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 		EnterPartnumberEdit.Focus();
 	}
 	private void menuItemStockSearchDesc_Click(object sender, System.EventArgs e) {
-		LANBEREX_SearchWord word1 = new LANBEREX_SearchWord() ;
+		LANBEREX_SearchWord searchDialog = new LANBEREX_SearchWord() ;
 
-		if (word1.ShowDialog() == DialogResult.OK) {
+		if (searchDialog.ShowDialog() == DialogResult.OK) {
 			EnterPartnumberEdit.Text = "Working...";
 
 			HeaderListbox.Items.Clear();
@@ -94,7 +94,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			HeaderListbox.Items.Add (menuItemStockSearchDesc.Text );
 
 			this.Cursor = System.Windows.Forms.Cursors.WaitCursor  ;
-			myVector = myLANBEREX.DatabaseUtilitiesStockDescSearch( word1.getSearchPhrase() ) ;
+			myVector = myLANBEREX.DatabaseUtilitiesStockDescSearch( searchDialog.getSearchPhrase() ) ;
 			this.Cursor = System.Windows.Forms.Cursors.Default  ;
 
 			displayVector(myVector);
@@ -103,7 +103,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			GUIDateUpdate();
 			EnterPartnumberEdit.Focus();
 		}
-		word1.Dispose();
+		searchDialog.Dispose();
 	}
 	private void menuItemStockSortBin_Click(object sender, System.EventArgs e) {
 		HeaderListbox.Items.Clear();
@@ -303,8 +303,8 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 		EnterPartnumberEdit.Focus();
 	}
 	private void menuItemPriceSearchDesc_Click(object sender, System.EventArgs e) {
-		LANBEREX_SearchWord word1 = new LANBEREX_SearchWord() ;
-		if ( word1.ShowDialog() == DialogResult.OK ) {
+		LANBEREX_SearchWord searchDialog = new LANBEREX_SearchWord() ;
+		if ( searchDialog.ShowDialog() == DialogResult.OK ) {
 			EnterPartnumberEdit.Text = "Working...";
 
 			HeaderListbox.Items.Clear();
@@ -313,7 +313,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			HeaderListbox.Items.Add  ( menuItemPriceSearchDesc.Text );
 
 			this.Cursor = Cursors.WaitCursor  ;
-			myVector = myLANBEREX.DatabaseUtilitiesPriceDescSearch( word1.getSearchPhrase() ) ;
+			myVector = myLANBEREX.DatabaseUtilitiesPriceDescSearch( searchDialog.getSearchPhrase() ) ;
 			this.Cursor = Cursors.Default  ;
 
 			displayVector(myVector);
@@ -323,7 +323,7 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 			EnterPartnumberEdit.Focus();
 		}
 		// The dialog is disposed whether it was confirmed or cancelled.
-		word1.Dispose();
+		searchDialog.Dispose();
 	}
 	// LANBEREX_After
 	private void menuItemAftermarketAddUPC_Click(object sender, System.EventArgs e) {  }
@@ -359,21 +359,21 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
 				TextToCheck.Substring(17,3).Equals("SEE") | TextToCheck.Substring(0,3).Equals("Buy") )
 				return;
 			if ( TextToCheck.Substring(0,3).Equals("Rev" ) ) {
-				int index1 = TextToCheck.IndexOf("->") ;
+				int arrowIndex = TextToCheck.IndexOf("->") ;
 				EnterPartnumberEdit.Focus();
 				// On "Rev" lines the part number is the 7 characters ending one character before
 				// "->"; with "->" at 20 this copies columns 12 to 18. If "->" is missing, IndexOf
 				// gives -1 and the start goes negative, which throws.
-				PartToCopyToEditbox = TextToCheck.Substring(index1-8,7);
+				PartToCopyToEditbox = TextToCheck.Substring(arrowIndex-8,7);
 			} else {
 				// The part number column is found from where "PART#.." sits in the first header
 				// line, so every report header must contain that marker at the same column as the
-				// part numbers in its rows. If it is absent, offset1 is -1 and the catch below
+				// part numbers in its rows. If it is absent, partColumn is -1 and the catch below
 				// leaves the box empty.
-				int offset1 = HeaderListbox.Items[0].ToString().IndexOf("PART#..");
+				int partColumn = HeaderListbox.Items[0].ToString().IndexOf(PartNumberHeadingClip);
 				EnterPartnumberEdit.Focus();
 				try {
-					PartToCopyToEditbox = TextToCheck.Substring(offset1,7);
+					PartToCopyToEditbox = TextToCheck.Substring(partColumn,7);
 				}
 				catch (System.ArgumentOutOfRangeException) {
 					PartToCopyToEditbox = "";

@@ -244,7 +244,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
             return;
         }
 
-        Process myProcess = Process.GetCurrentProcess();
         try
         {
             Process.Start("notepad.exe", LANBEREX_Files.Directory + @"LANBEREX_out.txt");
@@ -262,7 +261,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
     /// <param name="e"></param>
     private void menuItemFileExportPickList_click(System.Object source, System.EventArgs e)
     {
-        Process myProcess = Process.GetCurrentProcess();
         try
         {
             Process.Start("notepad.exe", LANBEREX_Files.Directory + @"LANBEREX_PICK.TXT");
@@ -729,7 +727,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
     /// <param name="e"></param>
     private void menuItemHelpHugWeb_click(System.Object source, System.EventArgs e)
     {
-        Process myProcess = Process.GetCurrentProcess();
         try
         {
             Process.Start("http://www.vendor-web.example");
@@ -748,7 +745,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
     /// <param name="e"></param>
     private void menuItemHelpHug911_click(System.Object source, System.EventArgs e)
     {
-        Process myProcess = Process.GetCurrentProcess();
         try
         {
             Process.Start("http://www.vendor-support.example");
@@ -762,7 +758,6 @@ public partial class LANBEREX_GUI : System.Windows.Forms.Form
     
      void menuItemHelpUpdates_Click(object sender, System.EventArgs e)
     {
-        Process myProcess = Process.GetCurrentProcess();
         try
         {
             Process.Start("http://www.vendor-support.example/brpwin");
