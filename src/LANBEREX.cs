@@ -2328,8 +2328,8 @@ public class LANBEREX {
     LANBEREX_Bin.getPart(myBin1, 0); //part number = SPACESx7
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       LANBEREX_Bin.getPart(myLANBEREX_Bin, i);
-      int myHugInt = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
-      if(myHugInt < 0) { //error if <
+      int compareResult = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
+      if(compareResult < 0) { //error if <
         counter++;
         multiList1.Add(counter.ToString().PadLeft(4) + ' ' + myBin1.get7PartNumber() + ' ' + myBin1.getBin() + myBin1.get5QtyString() + myBin1.get5MinString() + myBin1.get5MaxString() + myBin1.get5OrderQtyString() + ' ' + myBin1.getPO() + ' ' + myBin1.getOrderDate() + ' ' + myBin1.get8AvgCostString() + myBin1.get5YTDString());
         multiList1.Add(counter.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get5QtyString() + myLANBEREX_Bin.get5MinString() + myLANBEREX_Bin.get5MaxString() + myLANBEREX_Bin.get5OrderQtyString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + ' ' + myLANBEREX_Bin.get8AvgCostString() + myLANBEREX_Bin.get5YTDString());
@@ -2358,8 +2358,8 @@ public class LANBEREX {
     LANBEREX_Bin.getPart(myBin1, 0); //part number = SPACESx7
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       LANBEREX_Bin.getPart(myLANBEREX_Bin, i);
-      int myHugInt = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
-      if(myHugInt == 0) {
+      int compareResult = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
+      if(compareResult == 0) {
         counter++;
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myBin1.get7PartNumber() + ' ' + myBin1.getBin() + myBin1.get5QtyString() + myBin1.get5MinString() + myBin1.get5MaxString() + myBin1.get5OrderQtyString() + ' ' + myBin1.getPO() + ' ' + myBin1.getOrderDate() + ' ' + myBin1.get8AvgCostString() + myBin1.get5YTDString());
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get5QtyString() + myLANBEREX_Bin.get5MinString() + myLANBEREX_Bin.get5MaxString() + myLANBEREX_Bin.get5OrderQtyString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + ' ' + myLANBEREX_Bin.get8AvgCostString() + myLANBEREX_Bin.get5YTDString());
@@ -2388,8 +2388,8 @@ public class LANBEREX {
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       myLANBEREX_ProgressBarGUI.Value = i;
       LANBEREX_Bin.getPart(myLANBEREX_Bin, i);
-      int myHugInt = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
-      if(myHugInt == 0) {
+      int compareResult = Hug.ASCIICompare(myLANBEREX_Bin.get7PartNumber(), myBin1.get7PartNumber());
+      if(compareResult == 0) {
         counter++;
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get5QtyString() + myLANBEREX_Bin.get5MinString() + myLANBEREX_Bin.get5MaxString() + myLANBEREX_Bin.get5OrderQtyString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + ' ' + myLANBEREX_Bin.get8AvgCostString() + myLANBEREX_Bin.get5YTDString());
         LANBEREX_Bin.deletePart(myLANBEREX_Bin, myLANBEREX_ProgressBarGUI);
@@ -2662,9 +2662,9 @@ public class LANBEREX {
     for(int i=0; i<LANBEREX_Part.NumRecords(); i++) {
       myLANBEREX_ProgressBarGUI.Value = i*100/(int) LANBEREX_Part.NumRecords();
       LANBEREX_Part.getPartByIndex(myLANBEREX_Part, i);
-      int hug = Hug.ASCIICompare(myLANBEREX_Part.get7PartNumber(), myPriceFileRec.get7PartNumber());
+      int compareResult = Hug.ASCIICompare(myLANBEREX_Part.get7PartNumber(), myPriceFileRec.get7PartNumber());
       // Equal numbers are reported too, so duplicates show up here as sort errors.
-      if(hug <= 0) {
+      if(compareResult <= 0) {
         counter++;
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myPriceFileRec.get7PartNumber() + ' ' + myPriceFileRec.getDescription() + ' ');
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myLANBEREX_Part.get7PartNumber() + ' ' + myLANBEREX_Part.getDescription() + ' ');

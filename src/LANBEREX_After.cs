@@ -300,31 +300,31 @@ internal class LANBEREX_After
 
 	public static long NumRecords()
 	{
-		long lrecordes = 0;
+		long numRecords = 0;
 		try
 		{
 			if (myFileStream != null)
-				lrecordes = myFileStream.Length / RecordLength;
+				numRecords = myFileStream.Length / RecordLength;
 		}
 		catch (IOException e)
 		{
 			Console.Out.WriteLine("LANBEREX_After RecordLength error");
 		}
-		return lrecordes;
+		return numRecords;
 	}
 
 	public static long NumRecords(FileStream inFileStream)
 	{
-		long lrecordes = 0;
+		long numRecords = 0;
 		try
 		{
-			lrecordes = inFileStream.Length / RecordLength;
+			numRecords = inFileStream.Length / RecordLength;
 		}
 		catch (IOException e)
 		{
 			Console.Out.WriteLine("LANBEREX_After RecordLength error");
 		}
-		return lrecordes;
+		return numRecords;
 	}
 
 	private static void ReadAfter(LANBEREX_After inPartBuf)
@@ -420,17 +420,17 @@ internal class LANBEREX_After
 	/// </summary>
 	public static void sortParts()
 	{
-		LANBEREX_ProgressBarGUI pbg = new LANBEREX_ProgressBarGUI();
-		pbg.Minimum = 0;
-		pbg.Maximum = (int) NumRecords();
-		pbg.Step = 1;
-		pbg.Minimum2 = 0;
+		LANBEREX_ProgressBarGUI myLANBEREX_ProgressBarGUI = new LANBEREX_ProgressBarGUI();
+		myLANBEREX_ProgressBarGUI.Minimum = 0;
+		myLANBEREX_ProgressBarGUI.Maximum = (int) NumRecords();
+		myLANBEREX_ProgressBarGUI.Step = 1;
+		myLANBEREX_ProgressBarGUI.Minimum2 = 0;
 		// The second bar counts both the read and the write pass, so its maximum is twice the
 		// record count.
-		pbg.Maximum2 = (int) NumRecords() * 2;
-		pbg.Step2 = 1;
-		pbg.Visible2 = true;
-		pbg.Show();
+		myLANBEREX_ProgressBarGUI.Maximum2 = (int) NumRecords() * 2;
+		myLANBEREX_ProgressBarGUI.Step2 = 1;
+		myLANBEREX_ProgressBarGUI.Visible2 = true;
+		myLANBEREX_ProgressBarGUI.Show();
 		byte[][] allRecords = new byte[(int) NumRecords()][];
 		for (int i = 0; i < ((int) NumRecords()); i++)
 		{
@@ -439,8 +439,8 @@ internal class LANBEREX_After
 		RecordSeek(0);
 		for (int i = 0; i < NumRecords(); i++)
 		{
-			pbg.step();
-			pbg.step2();
+			myLANBEREX_ProgressBarGUI.step();
+			myLANBEREX_ProgressBarGUI.step2();
 			try
 			{
 				myFileStream.Read(allRecords[i], 0, RecordLength);
@@ -450,15 +450,15 @@ internal class LANBEREX_After
 				Console.Out.WriteLine("LANBEREX_After Read error");
 			}
 		}
-		LANBEREX_GenericASCIIComparer bac = new LANBEREX_GenericASCIIComparer();
-		System.Array.Sort(allRecords, bac);
+		LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
+		System.Array.Sort(allRecords, comparer);
 		// Resets the first bar so it shows the write pass from the start.
-		pbg.Value = 0;
+		myLANBEREX_ProgressBarGUI.Value = 0;
 		RecordSeek(0);
 		for (int i = 0; i < NumRecords(); i++)
 		{
-			pbg.step();
-			pbg.step2();
+			myLANBEREX_ProgressBarGUI.step();
+			myLANBEREX_ProgressBarGUI.step2();
 			try
 			{
 				myFileStream.Write(allRecords[i], 0, RecordLength);
@@ -468,7 +468,7 @@ internal class LANBEREX_After
 				Console.Out.WriteLine("LANBEREX_After Write error");
 			}
 		}
-		pbg.Dispose();
+		myLANBEREX_ProgressBarGUI.Dispose();
 	}
 
 	public static void sortPartsNonGUI()
@@ -490,8 +490,8 @@ internal class LANBEREX_After
 				Console.Out.WriteLine("LANBEREX_After Read error");
 			}
 		}
-		LANBEREX_GenericASCIIComparer bac = new LANBEREX_GenericASCIIComparer();
-		System.Array.Sort(allRecords, bac);
+		LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
+		System.Array.Sort(allRecords, comparer);
 		RecordSeek(0);
 		for (int i = 0; i < NumRecords(); i++)
 		{

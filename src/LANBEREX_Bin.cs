@@ -685,7 +685,7 @@ public class LANBEREX_Bin
                                     FileMode.Open, 
                                     FileAccess.ReadWrite, 
                                     FileShare.ReadWrite,
-                                    162);
+                                    RecordLength);
     }
     catch(IOException e)
     {
@@ -701,7 +701,7 @@ public class LANBEREX_Bin
                                     FileMode.Create, 
                                     FileAccess.ReadWrite, 
                                     FileShare.ReadWrite,
-                                    162);
+                                    RecordLength);
     }
     catch(IOException e)
     {

@@ -198,34 +198,34 @@ internal class LANBEREX_Inver
     /// </summary>
     public static void sortParts()
     {
-        LANBEREX_ProgressBarGUI lanbeRex_ProgressBarGUI = new LANBEREX_ProgressBarGUI();
-        lanbeRex_ProgressBarGUI.Minimum = 0;
-        lanbeRex_ProgressBarGUI.Maximum = (int)NumRecords();
-        lanbeRex_ProgressBarGUI.Step = 1;
-        lanbeRex_ProgressBarGUI.Minimum2 = 0;
-        lanbeRex_ProgressBarGUI.Maximum2 = (int)NumRecords() * 2;
-        lanbeRex_ProgressBarGUI.Step2 = 1;
-        lanbeRex_ProgressBarGUI.Visible2 = true;
-        lanbeRex_ProgressBarGUI.Show();
+        LANBEREX_ProgressBarGUI myLANBEREX_ProgressBarGUI = new LANBEREX_ProgressBarGUI();
+        myLANBEREX_ProgressBarGUI.Minimum = 0;
+        myLANBEREX_ProgressBarGUI.Maximum = (int)NumRecords();
+        myLANBEREX_ProgressBarGUI.Step = 1;
+        myLANBEREX_ProgressBarGUI.Minimum2 = 0;
+        myLANBEREX_ProgressBarGUI.Maximum2 = (int)NumRecords() * 2;
+        myLANBEREX_ProgressBarGUI.Step2 = 1;
+        myLANBEREX_ProgressBarGUI.Visible2 = true;
+        myLANBEREX_ProgressBarGUI.Show();
 
         long numRecords = NumRecords();
 
-        byte[][] All = new byte[(int)numRecords][];
+        byte[][] allRecords = new byte[(int)numRecords][];
         int i;
         for (i = 0; i < numRecords; i++)
         {
-            All[i] = new byte[RecordLength];
+            allRecords[i] = new byte[RecordLength];
         }
 
         RecordSeek(0);
         for (i = 0; i < numRecords; i++)
         {
-            lanbeRex_ProgressBarGUI.step();
-            lanbeRex_ProgressBarGUI.step2();
+            myLANBEREX_ProgressBarGUI.step();
+            myLANBEREX_ProgressBarGUI.step2();
             //read it in
             try
             {
-                myFileStream.Read(All[i], 0, RecordLength);
+                myFileStream.Read(allRecords[i], 0, RecordLength);
             }
             catch (System.IO.IOException ioe1)
             {
@@ -236,28 +236,28 @@ internal class LANBEREX_Inver
         // createFile replaces myFileStream without closing it, so the old stream is closed here.
         closeFile();
 
-        LANBEREX_InverComparer LANBEREX_Comparer = new LANBEREX_InverComparer();
+        LANBEREX_InverComparer comparer = new LANBEREX_InverComparer();
 
-        System.Array.Sort(All, LANBEREX_Comparer);
+        System.Array.Sort(allRecords, comparer);
 
         // Restarts bar 1 at its minimum for the write pass.
-        lanbeRex_ProgressBarGUI.Value = 0;
+        myLANBEREX_ProgressBarGUI.Value = 0;
 
         createFile();
 
         for (int x = 0; x < numRecords; x++)
         {
-            lanbeRex_ProgressBarGUI.step();
-            lanbeRex_ProgressBarGUI.step2();
+            myLANBEREX_ProgressBarGUI.step();
+            myLANBEREX_ProgressBarGUI.step2();
             try
             {
                 if (x == 0)
                 {
-                    myFileStream.Write(All[x], 0, RecordLength);
+                    myFileStream.Write(allRecords[x], 0, RecordLength);
                 }
-                else if (Hug.ASCIICompare(All[x], All[x - 1], 19, 19) != 0)
+                else if (Hug.ASCIICompare(allRecords[x], allRecords[x - 1], 19, 19) != 0)
                 { //ItemCode is in columns 19-38
-                    myFileStream.Write(All[x], 0, RecordLength); //Only write the part if different from preceding part
+                    myFileStream.Write(allRecords[x], 0, RecordLength); //Only write the part if different from preceding part
                 }
             }
             catch (System.IO.IOException ioe1)
@@ -266,7 +266,7 @@ internal class LANBEREX_Inver
             }
         } //next x
         // The rewritten file stays open for further reads.
-        lanbeRex_ProgressBarGUI.Dispose();
+        myLANBEREX_ProgressBarGUI.Dispose();
     } //sortParts()
     public virtual string get7PartNumber()
     {

@@ -47,8 +47,8 @@ public class LANBEREX_Part
   /// These static buffers are shared by every read and write, so record I/O assumes one caller at a
   /// time.
   /// </summary>
-  private static byte[] byteRec  = new byte[44];
-  private static byte[] byteRec2 = new byte[44];
+  private static byte[] byteRec  = new byte[RecordLength];
+  private static byte[] byteRec2 = new byte[RecordLength];
 
 	/// <summary>
 	/// LANBEREX_Part copy constructor.
@@ -290,8 +290,8 @@ public class LANBEREX_Part
 			{
 				myLANBEREX_ProgressBarGUI.Value  = (I * 50 / (int)NumRecords());
 				myLANBEREX_ProgressBarGUI.Value2 = (I * 100 / (int)NumRecords());
-				myByteArray[I] = new byte[44];
-				myFileStream.Read(myByteArray[I], 0, 44);
+				myByteArray[I] = new byte[RecordLength];
+				myFileStream.Read(myByteArray[I], 0, RecordLength);
 			}
 			
 			LANBEREX_PartComparer tempLANBEREX_PartComparer = new LANBEREX_PartComparer();
@@ -302,7 +302,7 @@ public class LANBEREX_Part
 			{
 				myLANBEREX_ProgressBarGUI.Value  = 50 + (i * 50 / (int)NumRecords());
 				myLANBEREX_ProgressBarGUI.Value2 = (i * 100 / (int)NumRecords());
-				myFileStream.Write(myByteArray[i], 0, 44);
+				myFileStream.Write(myByteArray[i], 0, RecordLength);
 			}
 		}
 		catch (System.IO.IOException e)
@@ -328,8 +328,8 @@ public class LANBEREX_Part
 			for (I = 0; I < NumRecords(myFileStream2); I++)
 			{
 				myLANBEREX_ProgressBarGUI.Value2 = (I * 100 / (int)NumRecords(myFileStream2));
-				myByteArray[I] = new byte[44];
-				myFileStream2.Read(myByteArray[I], 0, 44);
+				myByteArray[I] = new byte[RecordLength];
+				myFileStream2.Read(myByteArray[I], 0, RecordLength);
 			}
 			myLANBEREX_ProgressBarGUI.step();
 			myLANBEREX_ProgressBarGUI.Title = "Sorting new parts database, no progress bar, please be patient.";
@@ -344,7 +344,7 @@ public class LANBEREX_Part
 			for (int i = 0; i < NumRecords(myFileStream2); i++)
 			{
 				myLANBEREX_ProgressBarGUI.Value2 = (i * 100 / (int)NumRecords(myFileStream2));
-				myFileStream2.Write(myByteArray[i], 0, 44);
+				myFileStream2.Write(myByteArray[i], 0, RecordLength);
 			}
 		}
 		catch (System.IO.IOException e)
@@ -363,8 +363,8 @@ public class LANBEREX_Part
 			int I;
 			for (I = 0; I < NumRecords(myFileStream2); I++)
 			{
-				myByteArray[I] = new byte[44];
-				myFileStream2.Read(myByteArray[I], 0, 44);
+				myByteArray[I] = new byte[RecordLength];
+				myFileStream2.Read(myByteArray[I], 0, RecordLength);
 			}
 
 			LANBEREX_PartComparer tempLANBEREX_PartComparer = new LANBEREX_PartComparer();
@@ -374,7 +374,7 @@ public class LANBEREX_Part
 
 			for (int i = 0; i < NumRecords(myFileStream2); i++)
 			{
-				myFileStream2.Write(myByteArray[i], 0, 44);
+				myFileStream2.Write(myByteArray[i], 0, RecordLength);
 			}
 		}
 		catch (System.IO.IOException e)
@@ -587,15 +587,15 @@ public class LANBEREX_Part
 			myFileStream2 = new System.IO.FileStream(myFileName + ".new", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite, 85);
 
 			myFileStream.Seek(0, System.IO.SeekOrigin.Begin);
-			byte[] myByteRec = new byte[44];
+			byte[] myByteRec = new byte[RecordLength];
 			for (int i = 0; i < NumRecords(); i++)
 			{
 				myLANBEREX_ProgressBarGUI.Value  = 50 + (i * 50 / (int)NumRecords());
 				myLANBEREX_ProgressBarGUI.Value2 = (i * 100 / (int)NumRecords());
-				myFileStream.Read(myByteRec, 0, 44);
+				myFileStream.Read(myByteRec, 0, RecordLength);
 				if (myByteRec[35] != '~')
 				{
-					myFileStream2.Write(myByteRec, 0, 44);
+					myFileStream2.Write(myByteRec, 0, RecordLength);
 				}
 			}
 
@@ -877,7 +877,7 @@ public class LANBEREX_Part
 				RecordSeek(I);
 				WritePart(myFileStream, comparePartRec);
 			}
-			myFileStream.SetLength((NumRecords() - 1) * 44);
+			myFileStream.SetLength((NumRecords() - 1) * RecordLength);
 		}
 		closeFile();
 		
@@ -888,7 +888,7 @@ public class LANBEREX_Part
 	{
 		try
 		{
-			myFileStream.Seek(seekPos * 44, System.IO.SeekOrigin.Begin);
+			myFileStream.Seek(seekPos * RecordLength, System.IO.SeekOrigin.Begin);
 		}
 		catch (System.IO.IOException e)
 		{
@@ -900,7 +900,7 @@ public class LANBEREX_Part
 	  {
 	   try
 	   {
-	    inFileStream.Seek(seekPos * 44, System.IO.SeekOrigin.Begin);
+	    inFileStream.Seek(seekPos * RecordLength, System.IO.SeekOrigin.Begin);
 	   }
 	   catch (System.IO.IOException e)
 	   {
@@ -914,7 +914,7 @@ public class LANBEREX_Part
 		try
 		{
 			// Any trailing partial record is ignored by the integer division.
-			myLength = myFileStream.Length / 44;
+			myLength = myFileStream.Length / RecordLength;
 		}
 		catch (System.IO.IOException e)
 		{
@@ -928,7 +928,7 @@ public class LANBEREX_Part
 	   long myLength = 0;
 	   try
 	   {
-	    myLength = inFileStream.Length / 44;
+	    myLength = inFileStream.Length / RecordLength;
 	   }
 	   catch (System.IO.IOException e)
 	   {

@@ -128,16 +128,16 @@ internal class LANBEREX_Qdisc
 
     public static long NumRecords()
     {
-        long lrecordes = 0;
+        long numRecords = 0;
         try
         {
-            lrecordes = myFileStream.Length / RecordLength;
+            numRecords = myFileStream.Length / RecordLength;
         }
         catch (System.IO.IOException e)
         {
             Console.Out.WriteLine("Qty Discount RecordLength error");
         }
-        return lrecordes;
+        return numRecords;
     }
 
     private static long NumBytes()

@@ -807,7 +807,7 @@ public class MER_Bin_subset
                                     FileMode.Open, 
                                     FileAccess.ReadWrite, 
                                     FileShare.ReadWrite,
-                                    168);
+                                    RecordLength);
     }
     catch(IOException e)
     {
@@ -824,7 +824,7 @@ public class MER_Bin_subset
                                     FileMode.Open, 
                                     FileAccess.ReadWrite, 
                                     FileShare.ReadWrite,
-                                    168);
+                                    RecordLength);
     }
     catch(IOException e)
     {
@@ -842,7 +842,7 @@ public class MER_Bin_subset
                                     FileMode.Create, 
                                     FileAccess.ReadWrite, 
                                     FileShare.ReadWrite,
-                                    168);
+                                    RecordLength);
     }
     catch(IOException e)
     {
