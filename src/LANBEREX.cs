@@ -174,14 +174,14 @@ public class LANBEREX {
     myLANBEREX_Bin = new LANBEREX_Bin();
     LANBEREX_Bin.setFileName(LANBEREX_Files.Directory + LANBEREX_Files.StockName);
     if(!File.Exists(LANBEREX_Files.Directory + LANBEREX_Files.StockName)) {
-      int myAsk;
+      DialogResult myAsk;
       // A missing stock file means either a first run or a lost file; the user must confirm twice
       // before an empty one is made.
-      myAsk = (int) MessageBox.Show("If you are running this program for the first time, you will get this message and you need to click Yes below to get started building your new inventory.\r\n\r\nIf you get this message when you are not expecting it, you should call Ixvovo Outboard at (555) 010-0100.  \r\n\r\nIf you are on a network, it could be down right now, you should call Ixvovo Outboard at (555) 010-0100.  \r\n\r\nDo you want to start a new Evinrude / Johnson inventory now?  ",  "Attention!", MessageBoxButtons.YesNo);
-      if(myAsk==(int) DialogResult.Yes) {
+      myAsk = MessageBox.Show("If you are running this program for the first time, you will get this message and you need to click Yes below to get started building your new inventory.\r\n\r\nIf you get this message when you are not expecting it, you should call Ixvovo Outboard at (555) 010-0100.  \r\n\r\nIf you are on a network, it could be down right now, you should call Ixvovo Outboard at (555) 010-0100.  \r\n\r\nDo you want to start a new Evinrude / Johnson inventory now?  ",  "Attention!", MessageBoxButtons.YesNo);
+      if(myAsk == DialogResult.Yes) {
         if(!File.Exists(LANBEREX_Files.Directory + LANBEREX_Files.StockName)) {
-          myAsk = (int) MessageBox.Show("Do you want to start a new Evinrude / Johnson inventory with zero parts now?  ",  "Welcome!", MessageBoxButtons.YesNo);
-          if(myAsk == (int) DialogResult.Yes) {
+          myAsk = MessageBox.Show("Do you want to start a new Evinrude / Johnson inventory with zero parts now?  ",  "Welcome!", MessageBoxButtons.YesNo);
+          if(myAsk == DialogResult.Yes) {
             // A new stock file gets only the two bounding records: seven spaces first and
             // "~~~~~~~" last. Every stock loop skips index 0 and NumRecords()-1 for this reason,
             // and counts are NumRecords()-2.
@@ -230,8 +230,7 @@ public class LANBEREX {
   }
 
   public virtual string demoMGF(int inInt) {
-    string myString = myMGF.getImage(inInt);
-    return myString;
+    return myMGF.getImage(inInt);
   }
 
   /// <summary>
@@ -705,27 +704,27 @@ public class LANBEREX {
 
     // The ack file is written last, after the exchange file is closed, so a reader that waits for
     // the ack sees a complete export.
-    StreamWriter mySH = File.CreateText(ackFile);
-    mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-    mySH.WriteLine("OK");
-    mySH.WriteLine("Inventory: " + iCount.ToString() + " parts exported.");
-    mySH.Close();
+    StreamWriter ackWriter = File.CreateText(ackFile);
+    ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+    ackWriter.WriteLine("OK");
+    ackWriter.WriteLine("Inventory: " + iCount.ToString() + " parts exported.");
+    ackWriter.Close();
   }
 
   public virtual void StockProOrder(string exchangeFile, string ackFile) {
-    StreamWriter mySH;
+    StreamWriter ackWriter;
     int iPartsAddedToPriceDatabase = 0;
     int iPartsAddedToStockDatabase = 0;
     int iPartsOrdered = 0;
-    StreamReader mySR;
+    StreamReader exchangeReader;
     try {
-      mySR = new StreamReader(exchangeFile);
+      exchangeReader = new StreamReader(exchangeFile);
     } catch (IOException) {
-      mySH = File.CreateText(ackFile);
-      mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-      mySH.WriteLine("ERROR");
-      mySH.WriteLine("Order: " + exchangeFile + " could not be found.");
-      mySH.Close();
+      ackWriter = File.CreateText(ackFile);
+      ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+      ackWriter.WriteLine("ERROR");
+      ackWriter.WriteLine("Order: " + exchangeFile + " could not be found.");
+      ackWriter.Close();
       return;
     }
 
@@ -734,26 +733,26 @@ public class LANBEREX {
 
     // The first line holds the PO number with one extra character at index 1, which is removed.
     // The result names the .OMC file below, so it must pass IsPlainFileName before use.
-    string tempString = (mySR.ReadLine()).Remove(1, 1);  //PO Number
+    string tempString = (exchangeReader.ReadLine()).Remove(1, 1);  //PO Number
     if(!IsPlainFileName(tempString.Trim())) {
-      mySR.Close();
+      exchangeReader.Close();
       LANBEREX_Part.closeFile();
       LANBEREX_Bin.closeFile();
-      mySH = File.CreateText(ackFile);
-      mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-      mySH.WriteLine("ERROR");
-      mySH.WriteLine("Order: " + tempString.Trim() + " is not a valid purchase order number.");
-      mySH.Close();
+      ackWriter = File.CreateText(ackFile);
+      ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+      ackWriter.WriteLine("ERROR");
+      ackWriter.WriteLine("Order: " + tempString.Trim() + " is not a valid purchase order number.");
+      ackWriter.Close();
       return;
     }
     // The second line is skipped.
-    mySR.ReadLine(); //Junk
-    string tempLine = mySR.ReadLine();
+    exchangeReader.ReadLine(); //Junk
+    string tempLine = exchangeReader.ReadLine();
     StreamWriter mySWBOE = File.CreateText(LANBEREX_Files.Directory + tempString.Trim() + ".OMC");
     mySWBOE.NewLine = "\r\n";
 
     string[] tempStringArray;
-    short ssTemp;
+    short orderedQty;
 
     while(tempLine!=null) {
       // Only "EJP" rows are handled here; rows for other brands are read past.
@@ -761,17 +760,17 @@ public class LANBEREX {
       if(tempStringArray[1].Equals("EJP")) {
         myLANBEREX_Bin.set7PartNumber(tempStringArray[0]);
         iPartsOrdered++;
-        ssTemp = (short) Int32.Parse(tempStringArray[2]);
+        orderedQty = (short) Int32.Parse(tempStringArray[2]);
         if(LANBEREX_Bin.getPart(myLANBEREX_Bin, false)) {
           // The ordered quantity adds to any amount already on order instead of replacing it.
-          myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() + ssTemp));
+          myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() + orderedQty));
           myLANBEREX_Bin.setPO(tempString);
           myLANBEREX_Bin.setOrderDate(DateTime.Now.ToString("MM/dd/yy"));
           LANBEREX_Bin.savePart(myLANBEREX_Bin);
         } else {
           myLANBEREX_Bin.init7(tempStringArray[0]);
           myLANBEREX_Bin.ShortInfo = "ADDED TO INVENTORY BY STOCKPRO ORDER " + tempString;
-          myLANBEREX_Bin.setOrderQty(ssTemp);
+          myLANBEREX_Bin.setOrderQty(orderedQty);
           myLANBEREX_Bin.setPO(tempString);
           myLANBEREX_Bin.setOrderDate(DateTime.Now.ToString("MM/dd/yy"));
           LANBEREX_Bin.savePart(myLANBEREX_Bin);
@@ -787,19 +786,19 @@ public class LANBEREX {
         }
         // Each backorder line is part number then quantity right-aligned in 3 characters, the same
         // layout the backorder readers parse with Substring(0,7) and Substring(7,3).
-        mySWBOE.WriteLine(  myLANBEREX_Bin.HumanReadable7PartNumber + ssTemp.ToString().PadLeft(3,' ') );
+        mySWBOE.WriteLine(  myLANBEREX_Bin.HumanReadable7PartNumber + orderedQty.ToString().PadLeft(3,' ') );
       }
-      tempLine =  mySR.ReadLine();
+      tempLine =  exchangeReader.ReadLine();
     }
     mySWBOE.Close();
-    mySR.Close();
+    exchangeReader.Close();
     LANBEREX_Part.closeFile();
     LANBEREX_Bin.closeFile();
-    mySH = File.CreateText(ackFile);
-    mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-    mySH.WriteLine("OK");
-    mySH.WriteLine("Order: " + iPartsAddedToPriceDatabase + " parts added to the price book.  " + iPartsAddedToStockDatabase + " parts added to the stock file.  " + iPartsOrdered + " total parts marked as on order.");
-    mySH.Close();
+    ackWriter = File.CreateText(ackFile);
+    ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+    ackWriter.WriteLine("OK");
+    ackWriter.WriteLine("Order: " + iPartsAddedToPriceDatabase + " parts added to the price book.  " + iPartsAddedToStockDatabase + " parts added to the stock file.  " + iPartsOrdered + " total parts marked as on order.");
+    ackWriter.Close();
   }
 
   /// <summary>
@@ -814,24 +813,24 @@ public class LANBEREX {
   }
 
   public virtual void StockProMinMax(string exchangeFile, string ackFile) {
-    StreamWriter mySH;
+    StreamWriter ackWriter;
     int iPartsAddedToStockDatabase = 0;
     int iPartsSet = 0;
-    StreamReader mySR;
+    StreamReader exchangeReader;
     try {
-      mySR = new StreamReader(exchangeFile);
+      exchangeReader = new StreamReader(exchangeFile);
     } catch (IOException) {
-      mySH = File.CreateText(ackFile);
-      mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-      mySH.WriteLine("ERROR");
-      mySH.WriteLine("Import MinMax: " + exchangeFile + " could not be found.");
-      mySH.Close();
+      ackWriter = File.CreateText(ackFile);
+      ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+      ackWriter.WriteLine("ERROR");
+      ackWriter.WriteLine("Import MinMax: " + exchangeFile + " could not be found.");
+      ackWriter.Close();
       return;
     }
 
     LANBEREX_Bin.openFile();
 
-    string tempLine = mySR.ReadLine();
+    string tempLine = exchangeReader.ReadLine();
     string[] tempStringArray;
 
     while(tempLine!=null) {
@@ -854,15 +853,15 @@ public class LANBEREX {
           iPartsAddedToStockDatabase++;
         }
       }
-      tempLine =  mySR.ReadLine();
+      tempLine =  exchangeReader.ReadLine();
     }
-    mySR.Close();
+    exchangeReader.Close();
     LANBEREX_Bin.closeFile();
-    mySH = File.CreateText(ackFile);
-    mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-    mySH.WriteLine("OK");
-    mySH.WriteLine("Import MinMax: " + iPartsAddedToStockDatabase + " parts added to the stock file.  " + iPartsSet + " total Min & Max set.");
-    mySH.Close();
+    ackWriter = File.CreateText(ackFile);
+    ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+    ackWriter.WriteLine("OK");
+    ackWriter.WriteLine("Import MinMax: " + iPartsAddedToStockDatabase + " parts added to the stock file.  " + iPartsSet + " total Min & Max set.");
+    ackWriter.Close();
   }
 
   /// <summary>
@@ -871,19 +870,19 @@ public class LANBEREX {
   /// sorted. The swap must follow the close calls, or the Move fails on open files.
   /// </summary>
   public virtual void StockProManagedPartList(string exchangeFile, string ackFile) {
-    StreamWriter mySH;
+    StreamWriter ackWriter;
     int iPartsCleared = 0;
     int iPartsSet = 0;
     int iPartsFound = 0;
-    StreamReader mySR;
+    StreamReader exchangeReader;
     try {
-      mySR = new StreamReader(exchangeFile);
+      exchangeReader = new StreamReader(exchangeFile);
     } catch (IOException) {
-      mySH = File.CreateText(ackFile);
-      mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-      mySH.WriteLine("ERROR");
-      mySH.WriteLine("Managed Part List: " + exchangeFile + " could not be found.");
-      mySH.Close();
+      ackWriter = File.CreateText(ackFile);
+      ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+      ackWriter.WriteLine("ERROR");
+      ackWriter.WriteLine("Managed Part List: " + exchangeFile + " could not be found.");
+      ackWriter.Close();
       return;
     }
 
@@ -896,7 +895,7 @@ public class LANBEREX {
     newLANBEREX_After.setLine("");
     newLANBEREX_After.setCost("");
 
-    string tempLine = mySR.ReadLine();
+    string tempLine = exchangeReader.ReadLine();
 
     LANBEREX_Bin.openFile();
     string[] tempStringArray;
@@ -919,9 +918,9 @@ public class LANBEREX {
         newLANBEREX_After.setPartNumber(tempStringArray[0].PadLeft(7,'0'));
         LANBEREX_After.addAppendPart(newLANBEREX_After);
       }
-      tempLine =  mySR.ReadLine();
+      tempLine =  exchangeReader.ReadLine();
     }
-    mySR.Close();
+    exchangeReader.Close();
     LANBEREX_Bin.closeFile();
 
     LANBEREX_After.openFile();
@@ -938,11 +937,11 @@ public class LANBEREX {
     LANBEREX_After.sortPartsNonGUI();
     LANBEREX_After.closeFile();
 
-    mySH = File.CreateText(ackFile);
-    mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-    mySH.WriteLine("OK");
-    mySH.WriteLine("Managed Part List: " + iPartsCleared + " StockPro indicators cleared before processing the new managed list.  " + iPartsFound + " StockPro parts processed in the stock file. (Min&Max=0)  " + iPartsSet + " StockPro indicators set from the new managed list.");
-    mySH.Close();
+    ackWriter = File.CreateText(ackFile);
+    ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+    ackWriter.WriteLine("OK");
+    ackWriter.WriteLine("Managed Part List: " + iPartsCleared + " StockPro indicators cleared before processing the new managed list.  " + iPartsFound + " StockPro parts processed in the stock file. (Min&Max=0)  " + iPartsSet + " StockPro indicators set from the new managed list.");
+    ackWriter.Close();
   }
 
   /// <summary>
@@ -953,29 +952,29 @@ public class LANBEREX {
   public virtual void StockProPriceListUpdate(string exchangeFile, string ackFile) {
     LANBEREX_Part newLANBEREX_Part = new LANBEREX_Part();
 
-    StreamWriter mySH;
+    StreamWriter ackWriter;
     int iPartsAddedToPriceDatabase = 0;
     int iPartsUpdated = 0;
-    StreamReader mySR;
+    StreamReader exchangeReader;
     try {
-      mySR = new StreamReader(exchangeFile);
+      exchangeReader = new StreamReader(exchangeFile);
     } catch (IOException) {
-      mySH = File.CreateText(ackFile);
-      mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-      mySH.WriteLine("ERROR");
-      mySH.WriteLine("Price List Update: " + exchangeFile + " could not be found.");
-      mySH.Close();
+      ackWriter = File.CreateText(ackFile);
+      ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+      ackWriter.WriteLine("ERROR");
+      ackWriter.WriteLine("Price List Update: " + exchangeFile + " could not be found.");
+      ackWriter.Close();
       return;
     }
 
     LANBEREX_Part.openFile();
     LANBEREX_Part.startAppends();
 
-    string tempLine = mySR.ReadLine();
+    string tempLine = exchangeReader.ReadLine();
     string[] tempStringArray;
     while(tempLine!=null) {
       tempStringArray = tempLine.Split('\t');
-      if(tempStringArray[1].ToString().Equals("EJP")) {
+      if(tempStringArray[1].Equals("EJP")) {
         iPartsUpdated++;
         myLANBEREX_Part.set7PartNumber(tempStringArray[0]);
         if(LANBEREX_Part.getPart(myLANBEREX_Part)) {
@@ -1024,9 +1023,9 @@ public class LANBEREX {
           iPartsAddedToPriceDatabase++;
         }
       }
-      tempLine =  mySR.ReadLine();
+      tempLine =  exchangeReader.ReadLine();
     }
-    mySR.Close();
+    exchangeReader.Close();
     // With no additions the append area is simply closed, which skips a needless sort and merge.
     if(iPartsAddedToPriceDatabase > 0) {
       LANBEREX_Part.sortAppendsNonGUI();
@@ -1035,11 +1034,11 @@ public class LANBEREX {
       LANBEREX_Part.stopAppends();
     }
     LANBEREX_Part.closeFile();
-    mySH = File.CreateText(ackFile);
-    mySH.WriteLine("Ixvovo Outboard Computer Programs v20041215");
-    mySH.WriteLine("OK");
-    mySH.WriteLine("Price List Update: " + iPartsAddedToPriceDatabase + " parts added to the price book.  " + iPartsUpdated + " total LANBEREX parts processed.");
-    mySH.Close();
+    ackWriter = File.CreateText(ackFile);
+    ackWriter.WriteLine("Ixvovo Outboard Computer Programs v20041215");
+    ackWriter.WriteLine("OK");
+    ackWriter.WriteLine("Price List Update: " + iPartsAddedToPriceDatabase + " parts added to the price book.  " + iPartsUpdated + " total LANBEREX parts processed.");
+    ackWriter.Close();
   }
 
   public virtual ArrayList POLowStockReport() {
@@ -1148,9 +1147,9 @@ public class LANBEREX {
     LANBEREX_Files.ProcessCode = inProcessCode;
     LANBEREX_Files.ShipTo = inShipTo;
 
-    StreamWriter mySH = File.CreateText(tempFileName);
+    StreamWriter poWriter = File.CreateText(tempFileName);
     // EditBackorder reads the PO file as 12-byte records, so its lines end in CR LF everywhere.
-    mySH.NewLine = "\r\n";
+    poWriter.NewLine = "\r\n";
     StreamWriter mySWBOE = null;
     // If the DealerPort folder is missing, the .BOE file goes to the data directory instead, so
     // the order lines are not lost.
@@ -1209,7 +1208,7 @@ public class LANBEREX {
         myLANBEREX_Bin.ShortPO = myPO;
         myLANBEREX_Bin.ShortOrderDate = myOD;
         LANBEREX_Bin.savePart(myLANBEREX_Bin);
-        mySH.WriteLine(  myLANBEREX_Bin.HumanReadable7PartNumber + newOrderQty.ToString().PadLeft(3,' ') );
+        poWriter.WriteLine(  myLANBEREX_Bin.HumanReadable7PartNumber + newOrderQty.ToString().PadLeft(3,' ') );
         if(inDoDealerPort)
           mySWBOE.WriteLine(  "" + newOrderQty.ToString().PadLeft(4,'0') + "," + myLANBEREX_Bin.get7PartNumber() );
         if(inDoIBatch30)
@@ -1221,7 +1220,7 @@ public class LANBEREX {
     myLANBEREX_ProgressBarGUI.Dispose();
     LANBEREX_Bin.closeFile();
     LANBEREX_Part.closeFile();
-    mySH.Close();
+    poWriter.Close();
     if(inDoDealerPort) {
       // The .BOE file ends with a blank line.
       mySWBOE.WriteLine();
@@ -1333,19 +1332,19 @@ public class LANBEREX {
     while(myString!=null) {
       myLANBEREX_Bin.setShortPartNumber(myString.Substring(0,7));
       counter++;
-      string OQS = myString.Substring(7,3);
-      int OQ = Int32.Parse(OQS);
+      string orderQtyString = myString.Substring(7,3);
+      int orderQty = Int32.Parse(orderQtyString);
       if(LANBEREX_Bin.getPart(myLANBEREX_Bin, false)) {
         myLANBEREX_Part.set7PartNumber(myLANBEREX_Bin.get7PartNumber());
         if(LANBEREX_Part.getPart(myLANBEREX_Part)) {
           tempCost = myLANBEREX_Part.getCostPrice();
-          totalCost += tempCost * OQ;
+          totalCost += tempCost * orderQty;
           tempString = myLANBEREX_Part.get8CostPriceString();
         } else {
           tempCost = 0;
           tempString = "NOT FOUND";
         }
-        multiList1.Add(counter.ToString().PadLeft(5) + OQ.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
+        multiList1.Add(counter.ToString().PadLeft(5) + orderQty.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
       }
       myString = mySR.ReadLine();
     }
@@ -1380,22 +1379,22 @@ public class LANBEREX {
     while(myString!=null) {
       myLANBEREX_Bin.setShortPartNumber(myString.Substring(0,7));
       counter++;
-      string OQS = myString.Substring(7,3);
-      short OQ = Int16.Parse(OQS);
+      string orderQtyString = myString.Substring(7,3);
+      short orderQty = Int16.Parse(orderQtyString);
       if(LANBEREX_Bin.getPart(myLANBEREX_Bin, false)) {
         myLANBEREX_Part.set7PartNumber(myLANBEREX_Bin.get7PartNumber());
         if(LANBEREX_Part.getPart(myLANBEREX_Part)) {
-          tempCost = myLANBEREX_Part.getCostPrice((int) OQ);
-          totalCost += tempCost * OQ;
-          tempString = myLANBEREX_Part.get8ExtendedCostPriceString(OQ);
+          tempCost = myLANBEREX_Part.getCostPrice(orderQty);
+          totalCost += tempCost * orderQty;
+          tempString = myLANBEREX_Part.get8ExtendedCostPriceString(orderQty);
           // A part missing from the price book has no cost, so its average cost is kept.
-          myLANBEREX_Bin.recalculateAverageCost(OQ, tempCost);
+          myLANBEREX_Bin.recalculateAverageCost(orderQty, tempCost);
         } else {
           tempCost = 0;
           tempString = "NOT FOUND";
         }
-        myLANBEREX_Bin.setQty( (short) (myLANBEREX_Bin.getQty() + OQ));
-        myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() - OQ));
+        myLANBEREX_Bin.setQty( (short) (myLANBEREX_Bin.getQty() + orderQty));
+        myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() - orderQty));
         // On-order never stays negative. The PO is cleared only when its number appears in the
         // file name, so a part still on order under another PO keeps that PO.
         if(myLANBEREX_Bin.getOrderQty() <= 0) {
@@ -1405,7 +1404,7 @@ public class LANBEREX {
           }
         }
         LANBEREX_Bin.savePart(myLANBEREX_Bin);
-        multiList1.Add(counter.ToString().PadLeft(5) + OQ.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
+        multiList1.Add(counter.ToString().PadLeft(5) + orderQty.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
       }
       myString = mySR.ReadLine();
     }
@@ -1442,8 +1441,8 @@ public class LANBEREX {
     while(myString!=null) {
       myLANBEREX_Bin.setShortPartNumber(myString.Substring(0,7));
       counter++;
-      string OQS = myString.Substring(7,3);
-      int OQ = Int32.Parse(OQS);
+      string orderQtyString = myString.Substring(7,3);
+      int orderQty = Int32.Parse(orderQtyString);
       if(LANBEREX_Bin.getPart(myLANBEREX_Bin, false)) {
         if(undo) {
           if(inFileName.ToUpper().LastIndexOf(myLANBEREX_Bin.getPO().Trim()) != -1) { //po number found in backorder file name
@@ -1451,18 +1450,18 @@ public class LANBEREX {
           }
           // This reverses the on-order amount that the PO added. Unlike check-in, the result is
           // not floored at zero.
-          myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() - OQ));
+          myLANBEREX_Bin.setOrderQty( (short) (myLANBEREX_Bin.getOrderQty() - orderQty));
           LANBEREX_Bin.savePart(myLANBEREX_Bin);
         }
         myLANBEREX_Part.set7PartNumber(myLANBEREX_Bin.get7PartNumber());
         if(LANBEREX_Part.getPart(myLANBEREX_Part)) {
-          tempCost = myLANBEREX_Part.getCostPrice(OQ);
-          totalCost += tempCost * OQ;
-          tempString = myLANBEREX_Part.get8ExtendedCostPriceString(OQ);
+          tempCost = myLANBEREX_Part.getCostPrice(orderQty);
+          totalCost += tempCost * orderQty;
+          tempString = myLANBEREX_Part.get8ExtendedCostPriceString(orderQty);
         } else {
           tempString = "NOT FOUND";
         }
-        multiList1.Add(counter.ToString().PadLeft(5) + OQ.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
+        multiList1.Add(counter.ToString().PadLeft(5) + orderQty.ToString().PadLeft(4) + ' ' + myLANBEREX_Bin.get7PartNumber() + ' ' + myLANBEREX_Bin.getBin() + myLANBEREX_Bin.get4QtyString() + myLANBEREX_Bin.get4MinString() + myLANBEREX_Bin.get4MaxString() + myLANBEREX_Bin.get4OrderQtyString() + ' ' + myLANBEREX_Part.get3PkgQtyString() + myLANBEREX_Bin.get4YTDString() + ' ' + myLANBEREX_Bin.getPO() + ' ' + myLANBEREX_Bin.getOrderDate() + tempString);
       }
       myString = mySR.ReadLine();
     }
@@ -1944,7 +1943,7 @@ public class LANBEREX {
 
     // Each sort record is 6 bin characters followed by the 7-character part number. Records are
     // taken from indexes 1 to N-2, skipping the first and last.
-    byte[][] mySBA = new byte[(int)LANBEREX_Bin.NumRecords() - 2][];
+    byte[][] binSortRecords = new byte[(int)LANBEREX_Bin.NumRecords() - 2][];
     // Right-justifying bins ("A1" becomes "    A1") makes the byte sort place shorter bins first.
     // MinBin and MaxBin are padded the same way so the range test compares like with like.
     if(rightJustify) {
@@ -1953,31 +1952,31 @@ public class LANBEREX {
       for(int i=0;i<LANBEREX_Bin.NumRecords()-2;i++) {
         myLANBEREX_ProgressBarGUI.step();
         myLANBEREX_ProgressBarGUI.step2();
-        mySBA[i] = LANBEREX_Bin.getBinSort(i+1);
+        binSortRecords[i] = LANBEREX_Bin.getBinSort(i+1);
         byte[] tempByte;
-        tempByte = (ascii.GetBytes((ascii.GetString(mySBA[i],0,6)).Trim().PadLeft(6)));  //6 character bin padded with spaces
-        mySBA[i][0] = tempByte[0];
-        mySBA[i][1] = tempByte[1];
-        mySBA[i][2] = tempByte[2];
-        mySBA[i][3] = tempByte[3];
-        mySBA[i][4] = tempByte[4];
-        mySBA[i][5] = tempByte[5];
+        tempByte = (ascii.GetBytes((ascii.GetString(binSortRecords[i],0,6)).Trim().PadLeft(6)));  //6 character bin padded with spaces
+        binSortRecords[i][0] = tempByte[0];
+        binSortRecords[i][1] = tempByte[1];
+        binSortRecords[i][2] = tempByte[2];
+        binSortRecords[i][3] = tempByte[3];
+        binSortRecords[i][4] = tempByte[4];
+        binSortRecords[i][5] = tempByte[5];
       }
     } else {
       for(int i=0;i<LANBEREX_Bin.NumRecords()-2;i++) {
         myLANBEREX_ProgressBarGUI.step();
         myLANBEREX_ProgressBarGUI.step2();
-        mySBA[i] = LANBEREX_Bin.getBinSort(i+1);
+        binSortRecords[i] = LANBEREX_Bin.getBinSort(i+1);
       }
     }
-    LANBEREX_SortBinComparer mySBC = new LANBEREX_SortBinComparer();
-    Array.Sort(mySBA, mySBC);
+    LANBEREX_SortBinComparer binSortComparer = new LANBEREX_SortBinComparer();
+    Array.Sort(binSortRecords, binSortComparer);
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       myLANBEREX_ProgressBarGUI.step();
       myLANBEREX_ProgressBarGUI.step2();
       // Both range ends are inclusive.
-      if(Hug.ASCIICompare(MinBin, ascii.GetString(mySBA[i-1],0,6)) <= 0 & Hug.ASCIICompare(ascii.GetString(mySBA[i-1],0,6), MaxBin) <= 0 ) {
-        myLANBEREX_Bin.set7PartNumber(ascii.GetString(mySBA[i-1],6,7));
+      if(Hug.ASCIICompare(MinBin, ascii.GetString(binSortRecords[i-1],0,6)) <= 0 & Hug.ASCIICompare(ascii.GetString(binSortRecords[i-1],0,6), MaxBin) <= 0 ) {
+        myLANBEREX_Bin.set7PartNumber(ascii.GetString(binSortRecords[i-1],6,7));
         LANBEREX_Bin.getPart(myLANBEREX_Bin, false);
         myLANBEREX_Part.set7PartNumber(myLANBEREX_Bin.get7PartNumber());
         if(LANBEREX_Part.getPart(myLANBEREX_Part)) {
@@ -2305,9 +2304,9 @@ public class LANBEREX {
       }
     }
     LANBEREX_Part.closeFile();
-    LANBEREX_GenericASCIIComparer myBGAC = new LANBEREX_GenericASCIIComparer();
+    LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
     // Only the first j slots hold data, so only they are sorted and written.
-    Array.Sort(myByte, 0, j, myBGAC);
+    Array.Sort(myByte, 0, j, comparer);
     FileStream myFS = new FileStream(LANBEREX_Files.Directory + LANBEREX_Files.SuperName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite, 14); //create overwrite existing
     myLANBEREX_ProgressBarGUI.Title = "Writing Reverse Supersedes";
     myLANBEREX_ProgressBarGUI.step();
@@ -2497,11 +2496,10 @@ public class LANBEREX {
       }
       // Sort key is the description followed by the part number. Descriptions are 18 characters
       // (the fallback is padded to match), so the part number is read back from offset 18.
-      byte[] tempByte = (ascii.GetBytes(tempString + tempPN));
-      byteArray[i-1] = tempByte;
+      byteArray[i-1] = ascii.GetBytes(tempString + tempPN);
     }
-    LANBEREX_GenericASCIIComparer myBGAC = new LANBEREX_GenericASCIIComparer();
-    Array.Sort(byteArray, myBGAC);
+    LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
+    Array.Sort(byteArray, comparer);
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       myLANBEREX_ProgressBarGUI.step();
       myLANBEREX_ProgressBarGUI.step2();
@@ -2583,11 +2581,10 @@ public class LANBEREX {
       }
       // Sort key is the 1-character stock code followed by the part number, read back from offset
       // 1. Parts not in the price book get a space and sort first.
-      byte[] tempByte = (ascii.GetBytes(tempString + tempPN));
-      byteArray[i-1] = tempByte;
+      byteArray[i-1] = ascii.GetBytes(tempString + tempPN);
     }
-    LANBEREX_GenericASCIIComparer myBGAC = new LANBEREX_GenericASCIIComparer();
-    Array.Sort(byteArray, myBGAC);
+    LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
+    Array.Sort(byteArray, comparer);
     for(int i=1; i<LANBEREX_Bin.NumRecords()-1; i++) {
       myLANBEREX_ProgressBarGUI.step();
       myLANBEREX_ProgressBarGUI.step2();
@@ -2669,9 +2666,9 @@ public class LANBEREX {
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myPriceFileRec.get7PartNumber() + ' ' + myPriceFileRec.getDescription() + ' ');
         multiList1.Add(counter.ToString().PadLeft(5) + ' ' + myLANBEREX_Part.get7PartNumber() + ' ' + myLANBEREX_Part.getDescription() + ' ');
       }
-      LANBEREX_Part myBPTemp = myPriceFileRec;
+      LANBEREX_Part myPartSwap = myPriceFileRec;
       myPriceFileRec = myLANBEREX_Part;
-      myLANBEREX_Part = myBPTemp;
+      myLANBEREX_Part = myPartSwap;
     }
     if(counter==0) {
       multiList1.Add("There were not any Sort Errors in the Price Database.");
@@ -2834,11 +2831,10 @@ public class LANBEREX {
       myLANBEREX_ProgressBarGUI.step();
       myLANBEREX_ProgressBarGUI.step2();
       LANBEREX_Part.getPartByIndex(myLANBEREX_Part, i);
-      byte[] tempByte = (ascii.GetBytes(myLANBEREX_Part.getDescription() + myLANBEREX_Part.get7PartNumber()));
-      byteArray[i] = tempByte;
+      byteArray[i] = ascii.GetBytes(myLANBEREX_Part.getDescription() + myLANBEREX_Part.get7PartNumber());
     }
-    LANBEREX_GenericASCIIComparer myBGAC = new LANBEREX_GenericASCIIComparer();
-    Array.Sort(byteArray, myBGAC);
+    LANBEREX_GenericASCIIComparer comparer = new LANBEREX_GenericASCIIComparer();
+    Array.Sort(byteArray, comparer);
     for(int i=0; i<LANBEREX_Part.NumRecords(); i++) {
       myLANBEREX_ProgressBarGUI.step();
       myLANBEREX_ProgressBarGUI.step2();
