@@ -117,8 +117,8 @@ internal class LANBEREX_After
 			// Only the 7-byte part number is read, so the position is left mid-record. Every read
 			// must therefore be preceded by a RecordSeek.
 			ReadAfterPartNumber(inAfter);
-			int test = Hug.ASCIICompare(inAfter.getPartNumber(), searchTerm);
-			if (test == 0)
+			int compareResult = Hug.ASCIICompare(inAfter.getPartNumber(), searchTerm);
+			if (compareResult == 0)
 			{
 				status = true;
 				// Steps back from the hit until a different part number or the first record, so
@@ -150,7 +150,7 @@ internal class LANBEREX_After
 					ReadAfter(aftertemp);
 				}
 			}
-			else if (test < 0)
+			else if (compareResult < 0)
 			{
 				hi = hi - (mid - lo);
 				lo = mid;
@@ -178,8 +178,8 @@ internal class LANBEREX_After
 			mid = lo + ((hi + 1) / 2);
 			RecordSeek(mid - 1);
 			ReadAfterPartNumber(aftertemp);
-			int test = Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber());
-			if (test == 0)
+			int compareResult = Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber());
+			if (compareResult == 0)
 			{
 				part = true;
 				while ((Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid > 1))
@@ -207,7 +207,7 @@ internal class LANBEREX_After
 					}
 				}
 			}
-			else if (test < 0)
+			else if (compareResult < 0)
 			{
 				hi = hi - (mid - lo);
 				lo = mid;
@@ -234,8 +234,8 @@ internal class LANBEREX_After
 			mid = lo + ((hi + 1) / 2);
 			RecordSeek(mid - 1);
 			ReadAfterPartNumber(aftertemp);
-			int test = Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber());
-			if (test == 0)
+			int compareResult = Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber());
+			if (compareResult == 0)
 			{
 				part = true;
 				while ((Hug.ASCIICompare(aftertemp.getPartNumber(), inAfter.getPartNumber()) == 0) & (mid > 1))
@@ -263,7 +263,7 @@ internal class LANBEREX_After
 					}
 				}
 			}
-			else if (test < 0)
+			else if (compareResult < 0)
 			{
 				hi = hi - (mid - lo);
 				lo = mid;
@@ -340,10 +340,10 @@ internal class LANBEREX_After
 		str = ascii.GetString(byteRec, 0, RecordLength);
 		// Field layout: part number in 0-6, company in 8-17, line in 19-37, cost in 38-45. Bytes 7
 		// and 18 are separators, and 46-47 hold CR LF.
-		inPartBuf.setPartNumber(str.Substring(0, (7) - (0)));
-		inPartBuf.setCompany(str.Substring(8, (18) - (8)));
-		inPartBuf.setLine(str.Substring(19, (38) - (19)));
-		inPartBuf.setCost(str.Substring(38, (46) - (38)));
+		inPartBuf.setPartNumber(str.Substring(0, 7));
+		inPartBuf.setCompany(str.Substring(8, 10));
+		inPartBuf.setLine(str.Substring(19, 19));
+		inPartBuf.setCost(str.Substring(38, 8));
 	}
 
 	private static void ReadAfterPartNumber(LANBEREX_After inPartBuf)

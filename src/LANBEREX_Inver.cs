@@ -89,8 +89,7 @@ internal class LANBEREX_Inver
         last = NumRecords(); //Get the first and last item numbers
         while (!found && (last > 0))
         {
-            long midpoint;
-            midpoint = first + ((long)(last + 1) / (long)2);
+            long midpoint = first + (last + 1) / 2;
             RecordSeek(midpoint - 1); //-1 since item numbers start at 1
             ReadInver(inInver);
             int compare;

@@ -385,13 +385,13 @@ public class LANBEREX_Part
 
 	public static int mergeAppends(LANBEREX_ProgressBarGUI myLANBEREX_ProgressBarGUI)
 	{
-		int distcount = 0;
+		int supersededCount = 0;
 
 		// An empty buffer leaves the main file untouched and returns 0.
 		if (NumRecords(myFileStream2) > 0)
 		{
-			LANBEREX_Part lanberexPart1 = new LANBEREX_Part();
-			LANBEREX_Part lanberexPart2 = new LANBEREX_Part();
+			LANBEREX_Part mainPart = new LANBEREX_Part();
+			LANBEREX_Part bufferedPart = new LANBEREX_Part();
 			try
 			{
 				System.IO.FileStream BRPnewStream = new System.IO.FileStream(myFileName + ".new", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite, 85);
@@ -401,59 +401,59 @@ public class LANBEREX_Part
 				myFileStream.Seek(0, System.IO.SeekOrigin.Begin);
 				myFileStream2.Seek(0, System.IO.SeekOrigin.Begin);
 
-        LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+        LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 
 				int inLength = (int)NumRecords(myFileStream);
-				for (int ra = 0; ra < inLength; ra++)
+				for (int i = 0; i < inLength; i++)
 				{
-					LANBEREX_Part.ReadPart(myFileStream, lanberexPart1);
+					LANBEREX_Part.ReadPart(myFileStream, mainPart);
 
-					int compareResult = Hug.ASCIICompare(lanberexPart1.get7PartNumber(), lanberexPart2.get7PartNumber());
+					int compareResult = Hug.ASCIICompare(mainPart.get7PartNumber(), bufferedPart.get7PartNumber());
 					if (compareResult < 0)
 					{
-						LANBEREX_Part.WritePart(BRPnewStream, lanberexPart1);
-						// distcount counts the superseded records written to the new file.
-						if (lanberexPart1.Superseded) distcount++;
+						LANBEREX_Part.WritePart(BRPnewStream, mainPart);
+						// supersededCount counts the superseded records written to the new file.
+						if (mainPart.Superseded) supersededCount++;
 					}
 					else
 					{
-						myLANBEREX_ProgressBarGUI.Value2 = (ra * 100) / inLength;
+						myLANBEREX_ProgressBarGUI.Value2 = (i * 100) / inLength;
 						// Every buffered record that sorts at or before the current main record is
 						// written first. On an equal part number, the buffered record comes out
 						// ahead of the main one.
 						do
 						{
-							LANBEREX_Part.WritePart(BRPnewStream, lanberexPart2);
-							if (lanberexPart2.Superseded) distcount++;
+							LANBEREX_Part.WritePart(BRPnewStream, bufferedPart);
+							if (bufferedPart.Superseded) supersededCount++;
 							if (myFileStream2.Position < myFileStream2.Length)
 							{
-								LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+								LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 							}
 							else
 							{
 								// "~~~~~~~~~" is the end marker. '~' sorts after letters and
 								// digits in ASCII, so no part number compares above it and the
 								// remaining main records all take the first branch.
-								lanberexPart2.set7PartNumber("~~~~~~~~~");
+								bufferedPart.set7PartNumber("~~~~~~~~~");
 							}
-							compareResult = Hug.ASCIICompare(lanberexPart1.get7PartNumber(), lanberexPart2.get7PartNumber());
+							compareResult = Hug.ASCIICompare(mainPart.get7PartNumber(), bufferedPart.get7PartNumber());
 						} while (compareResult >= 0);
-						LANBEREX_Part.WritePart(BRPnewStream, lanberexPart1);
-						if (lanberexPart1.Superseded) distcount++;
+						LANBEREX_Part.WritePart(BRPnewStream, mainPart);
+						if (mainPart.Superseded) supersededCount++;
 					}
 				}
 				// Writes out whatever is left in the buffer once the main file is used up.
-				while (!lanberexPart2.get7PartNumber().Equals("~~~~~~~~~"))
+				while (!bufferedPart.get7PartNumber().Equals("~~~~~~~~~"))
 				{
-					LANBEREX_Part.WritePart(BRPnewStream, lanberexPart2);
-				  if (lanberexPart2.Superseded) distcount++;
+					LANBEREX_Part.WritePart(BRPnewStream, bufferedPart);
+				  if (bufferedPart.Superseded) supersededCount++;
 					if (myFileStream2.Position < myFileStream2.Length)
 					{
-						LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+						LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 					}
 					else
 					{
-						lanberexPart2.set7PartNumber("~~~~~~~~~");
+						bufferedPart.set7PartNumber("~~~~~~~~~");
 					}
 				}
 				
@@ -479,7 +479,7 @@ public class LANBEREX_Part
 				System.Console.Out.WriteLine("LANBEREX Part sort appends error");
 			}
 		}
-		return distcount;
+		return supersededCount;
 	}
 
 	/// <summary>
@@ -487,12 +487,12 @@ public class LANBEREX_Part
 	/// </summary>
 	public static int mergeAppendsNonGUI()
 	{
-		int distcount = 0;
+		int supersededCount = 0;
 
 		if (NumRecords(myFileStream2) > 0)
 		{
-			LANBEREX_Part lanberexPart1 = new LANBEREX_Part();
-			LANBEREX_Part lanberexPart2 = new LANBEREX_Part();
+			LANBEREX_Part mainPart = new LANBEREX_Part();
+			LANBEREX_Part bufferedPart = new LANBEREX_Part();
 			try
 			{
 				System.IO.FileStream BRPnewStream = new System.IO.FileStream(myFileName + ".new", System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite, 85);
@@ -500,50 +500,50 @@ public class LANBEREX_Part
 				myFileStream.Seek(0, System.IO.SeekOrigin.Begin);
 				myFileStream2.Seek(0, System.IO.SeekOrigin.Begin);
 
-        LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+        LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 
 				int inLength = (int)NumRecords(myFileStream);
-				for (int ra = 0; ra < inLength; ra++)
+				for (int i = 0; i < inLength; i++)
 				{
-					LANBEREX_Part.ReadPart(myFileStream, lanberexPart1);
+					LANBEREX_Part.ReadPart(myFileStream, mainPart);
 
-					int compareResult = Hug.ASCIICompare(lanberexPart1.get7PartNumber(), lanberexPart2.get7PartNumber());
+					int compareResult = Hug.ASCIICompare(mainPart.get7PartNumber(), bufferedPart.get7PartNumber());
 					if (compareResult < 0)
 					{
-						LANBEREX_Part.WritePart(BRPnewStream, lanberexPart1);
-						if (lanberexPart1.Superseded) distcount++;
+						LANBEREX_Part.WritePart(BRPnewStream, mainPart);
+						if (mainPart.Superseded) supersededCount++;
 					}
 					else
 					{
 						do
 						{
-							LANBEREX_Part.WritePart(BRPnewStream, lanberexPart2);
-							if (lanberexPart2.Superseded) distcount++;
+							LANBEREX_Part.WritePart(BRPnewStream, bufferedPart);
+							if (bufferedPart.Superseded) supersededCount++;
 							if (myFileStream2.Position < myFileStream2.Length)
 							{
-								LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+								LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 							}
 							else
 							{
-								lanberexPart2.set7PartNumber("~~~~~~~~~");
+								bufferedPart.set7PartNumber("~~~~~~~~~");
 							}
-							compareResult = Hug.ASCIICompare(lanberexPart1.get7PartNumber(), lanberexPart2.get7PartNumber());
+							compareResult = Hug.ASCIICompare(mainPart.get7PartNumber(), bufferedPart.get7PartNumber());
 						} while (compareResult >= 0);
-						LANBEREX_Part.WritePart(BRPnewStream, lanberexPart1);
-						if (lanberexPart1.Superseded) distcount++;
+						LANBEREX_Part.WritePart(BRPnewStream, mainPart);
+						if (mainPart.Superseded) supersededCount++;
 					}
 				}
-				while (!lanberexPart2.get7PartNumber().Equals("~~~~~~~~~"))
+				while (!bufferedPart.get7PartNumber().Equals("~~~~~~~~~"))
 				{
-					LANBEREX_Part.WritePart(BRPnewStream, lanberexPart2);
-				  if (lanberexPart2.Superseded) distcount++;
+					LANBEREX_Part.WritePart(BRPnewStream, bufferedPart);
+				  if (bufferedPart.Superseded) supersededCount++;
 					if (myFileStream2.Position < myFileStream2.Length)
 					{
-						LANBEREX_Part.ReadPart(myFileStream2, lanberexPart2);
+						LANBEREX_Part.ReadPart(myFileStream2, bufferedPart);
 					}
 					else
 					{
-						lanberexPart2.set7PartNumber("~~~~~~~~~");
+						bufferedPart.set7PartNumber("~~~~~~~~~");
 					}
 				}
 				
@@ -565,7 +565,7 @@ public class LANBEREX_Part
 				System.Console.Out.WriteLine("LANBEREX Part sort appends error");
 			}
 		}
-		return distcount;
+		return supersededCount;
 	}
 
 	/// <summary>
@@ -965,16 +965,16 @@ public class LANBEREX_Part
 		// Field offsets are part number 0-6, list price 7-13, description 14-31, then one byte
 		// each for discount, stock code, captive and status at 32-35, package quantity 36-38, unit
 		// 39 and quantity discount code 40-43.
-		inPartBuf.set7PartNumber(str.Substring(0, (7) - (0)));
-		inPartBuf.setListPrice(str.Substring(7, (14) - (7)));
-		inPartBuf.setDescription(str.Substring(14, (32) - (14)));
-		inPartBuf.setDiscount(str.Substring(32, (33) - (32)));
-		inPartBuf.setStockCode(str.Substring(33, (34) - (33)));
-		inPartBuf.setCaptive(str.Substring(34, (35) - (34)));
-		inPartBuf.setIxvovo(str.Substring(35, (36) - (35)));
-		inPartBuf.setPkgQty(str.Substring(36, (39) - (36)));
-		inPartBuf.setUnitOfMeasure(str.Substring(39, (40) - (39)));
-		inPartBuf.setQtyDiscount(str.Substring(40, (44) - (40)));
+		inPartBuf.set7PartNumber(str.Substring(0, 7));
+		inPartBuf.setListPrice(str.Substring(7, 7));
+		inPartBuf.setDescription(str.Substring(14, 18));
+		inPartBuf.setDiscount(str.Substring(32, 1));
+		inPartBuf.setStockCode(str.Substring(33, 1));
+		inPartBuf.setCaptive(str.Substring(34, 1));
+		inPartBuf.setIxvovo(str.Substring(35, 1));
+		inPartBuf.setPkgQty(str.Substring(36, 3));
+		inPartBuf.setUnitOfMeasure(str.Substring(39, 1));
+		inPartBuf.setQtyDiscount(str.Substring(40, 4));
 	}
 
 	private static void WritePart(System.IO.FileStream inFileStream, LANBEREX_Part inPartBuf)
@@ -1048,7 +1048,7 @@ public class LANBEREX_Part
 		get
 		{
 			// A single leading '0' is shown as a space, so "0012345" displays as " 012345".
-			return PartNumber.Substring(0, (1) - (0)).Equals("0") ? " " + PartNumber.Substring(1, (7) - (1)) : PartNumber;
+			return PartNumber.Substring(0, 1).Equals("0") ? " " + PartNumber.Substring(1, 6) : PartNumber;
 		}
 		
 	}
@@ -1604,7 +1604,7 @@ public class LANBEREX_Part
 
 	public virtual float getCostPriceRounded()
 	{
-		return (float)float.Parse(ShortCostPriceString);
+		return float.Parse(ShortCostPriceString);
 	}
 
 	public virtual bool anyDiscount()
@@ -1916,7 +1916,7 @@ public class LANBEREX_Part
 	{
 		// The quantity-based unit cost times the quantity, right-aligned to 8 characters with 2
 		// decimals.
-		return System.String.Format("{0,8:F2}", ((System.Single)(getCostPrice(inQty) * (float)inQty)));
+		return System.String.Format("{0,8:F2}", getCostPrice(inQty) * inQty);
 	}
 
 	/// <summary>

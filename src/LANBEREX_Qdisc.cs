@@ -78,12 +78,12 @@ internal class LANBEREX_Qdisc
                 ReadQdisc();
                 // Trailing blanks in the stored 4-character ID are trimmed before comparing, so a
                 // shorter search ID can still match.
-                int test = Hug.ASCIICompare(ID.Trim(), inID);
-                if (test == 0)
+                int compareResult = Hug.ASCIICompare(ID.Trim(), inID);
+                if (compareResult == 0)
                 {
                     status = true;
                 }
-                else if (test < 0)
+                else if (compareResult < 0)
                 {
                     // The key is above mid, so the window becomes the records after mid. With
                     // lo=0, hi=10, mid=5 this gives lo=5, hi=5.

@@ -81,7 +81,6 @@ class Xref_MGF
 	/// <discussion>Seeks for an image associated with the PartNumber (below).</discussion>
 	public virtual bool  anyPictures(string inPN)
 	{
-		string PN = inPN;
 		long mid, low, high;
 		long p;
 		bool found;
@@ -95,7 +94,7 @@ class Xref_MGF
 			p = mid - 1;
 			RecordSeek(p);
 			ReadPartNumber(this);
-			int comparison = Hug.ASCIICompare(getPartNumber().Trim(), PN);
+			int comparison = Hug.ASCIICompare(getPartNumber().Trim(), inPN);
 			if (comparison == 0)
 			{
 				found = true;
@@ -116,7 +115,6 @@ class Xref_MGF
 	/// <discussion>Searches the image database with inPN as the model search criteria.</discussion>
 	public virtual ArrayList getPart(string inPN)
 	{
-		string PN = inPN;
 		long mid, low, high, p;
 		bool found;
 		
@@ -132,7 +130,7 @@ class Xref_MGF
 			p = mid - 1;
 			RecordSeek(p);
 			ReadPartNumber(this);
-			int comparison = Hug.ASCIICompare(getPartNumber().Trim(), PN);
+			int comparison = Hug.ASCIICompare(getPartNumber().Trim(), inPN);
 			if (comparison == 0)
 			{
 				do 
@@ -142,7 +140,7 @@ class Xref_MGF
 					RecordSeek(p);
 					ReadPartNumber(this);
 				}
-				while (Hug.ASCIICompare(getPartNumber().Trim(), PN) == 0 && mid > - 1);
+				while (Hug.ASCIICompare(getPartNumber().Trim(), inPN) == 0 && mid > - 1);
 				mid++;
 				p = mid - 1;
 				RecordSeek(p);
@@ -155,7 +153,7 @@ class Xref_MGF
 					RecordSeek(p);
 					ReadPart(this);
 				}
-				while (Hug.ASCIICompare(getPartNumber().Trim(), PN) == 0 && mid <= NumRecords());
+				while (Hug.ASCIICompare(getPartNumber().Trim(), inPN) == 0 && mid <= NumRecords());
 				found = true;
 			}
 			else if (comparison < 0)

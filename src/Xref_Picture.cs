@@ -79,7 +79,7 @@ public class Xref_Picture : System.Windows.Forms.Form
     }
     public Xref_Picture()
     {
-        Xref_Picture.titleBarHeight = (int)SystemInformation.CaptionHeight;
+        Xref_Picture.titleBarHeight = SystemInformation.CaptionHeight;
 
         //This call is required by the Windows Form Designer.
         InitializeComponent();
@@ -114,7 +114,7 @@ public class Xref_Picture : System.Windows.Forms.Form
 
     public Xref_Picture(int instanceNumber, string inRegStr)
     {
-        Xref_Picture.titleBarHeight = (int)SystemInformation.CaptionHeight;
+        Xref_Picture.titleBarHeight = SystemInformation.CaptionHeight;
 
         //This call is required by the Windows Form Designer.
         InitializeComponent();
