@@ -143,16 +143,16 @@ public class LANBEREX_Edit : Form {
        // reads "2015 ". History slot 1 is therefore always last year relative to the clock, not to
        // when the data was rolled over.
        DateTime thisDay = DateTime.Now;
-       int y = thisDay.Year;
-       labelY1.Text= (y-1) + " ";
-       labelY2.Text= (y-2) + " ";
-       labelY3.Text= (y-3) + " ";
-       labelY4.Text= (y-4) + " ";
-       labelY5.Text= (y-5) + " ";
-       labelY6.Text= (y-6) + " ";
-       labelY7.Text= (y-7) + " ";
-       labelY8.Text= (y-8) + " ";
-       labelY9.Text= (y-9) + " ";
+       int year = thisDay.Year;
+       labelY1.Text= (year-1) + " ";
+       labelY2.Text= (year-2) + " ";
+       labelY3.Text= (year-3) + " ";
+       labelY4.Text= (year-4) + " ";
+       labelY5.Text= (year-5) + " ";
+       labelY6.Text= (year-6) + " ";
+       labelY7.Text= (year-7) + " ";
+       labelY8.Text= (year-8) + " ";
+       labelY9.Text= (year-9) + " ";
     	
 	}
     
@@ -463,8 +463,8 @@ public class LANBEREX_Edit : Form {
 				myProgress.Value = 2; //update progress bar before file open
 			// The stock file is tried first. The price-file delete is offered only when nothing
 			// was removed from the stock file, so one click deletes from at most one file.
-			bool flag = LANBEREX_Bin.openDeletePartClose(myLANBEREX_Bin, myProgress);
-			if (flag) {
+			bool deleted = LANBEREX_Bin.openDeletePartClose(myLANBEREX_Bin, myProgress);
+			if (deleted) {
 				myProgress.Dispose();
 				dlgResult = MessageBox.Show("The part was deleted from your stock file successfully.",
 					"Stock File Delete Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -473,8 +473,8 @@ public class LANBEREX_Edit : Form {
 			} else {
 				dlgResult = MessageBox.Show("Are you sure you want to delete this part from the LANBEREX price file?", "Delete this part from the LANBEREX price file", MessageBoxButtons.YesNo);
 				if (dlgResult == DialogResult.Yes) {
-					flag = LANBEREX_Part.openDeletePartClose(myLANBEREX_Part, myProgress); 
-					if (flag) {
+					deleted = LANBEREX_Part.openDeletePartClose(myLANBEREX_Part, myProgress); 
+					if (deleted) {
 						myProgress.Dispose();
 						dlgResult = MessageBox.Show("The part was deleted from LANBEREX's price file successfully.",
 							"Price File Delete Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -456,7 +456,7 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
             _intPKCol = 0;
             // Int16.Parse caps both rows at 32767, the stop box's default. Larger or non-numeric
             // text throws to the outer catch before any file is opened.
-            int ex = Int16.Parse(this.txtStopRow.Text);
+            int endRow = Int16.Parse(this.txtStopRow.Text);
             int first = Int16.Parse(this.txtStartRow.Text);
             // _intPKCol is set to 0 just above, so column A is always the key column here.
             if (_intPKCol > -1)
@@ -468,7 +468,7 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
             //Display Progress Bar
             myBar = new LANBEREX_ProgressBarGUI();
             myBar.Minimum = 0;
-            myBar.Maximum = ex;
+            myBar.Maximum = endRow;
             myBar.Step = 1;
             myBar.Show();
 
@@ -480,19 +480,19 @@ public class LANBEREX_ImportInfoFromExcel : System.Windows.Forms.Form
             LANBEREX_Bin.openFile();
 
             // Rows are read by absolute cell address from the start row up to the stop row.
-            for (int i = first; i < ex + 1; i++)
+            for (int i = first; i < endRow + 1; i++)
             {
                 myBar.Value = i;
                 // Both cells are upper-cased before use, so the part lookup and every stored text
                 // value come out in capitals.
                 columnData1 = _exr.GetValue("A" + i.ToString()).ToString().ToUpper();
                 columnData2 = _exr.GetValue("B" + i.ToString()).ToString().ToUpper();
-                // The first blank part number is taken as the end of the data: ex becomes i, the
+                // The first blank part number is taken as the end of the data: endRow becomes i, the
                 // loop stops after this pass, and the stop row box and its label show the user
                 // where it stopped.
                 if (columnData1 == "")
                 {
-                    ex = i;
+                    endRow = i;
                     txtStopRow.Text = i.ToString();
                     labelStopRowInstruction.Text = "Blank in the \"A\" Column lowered this value";
                 }

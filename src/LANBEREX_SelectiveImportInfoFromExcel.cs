@@ -444,7 +444,7 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 	}
 	private void btnStartSearch_Click(object sender, System.EventArgs e)
 	{
-		LANBEREX_ProgressBarGUI sp1 = null;
+		LANBEREX_ProgressBarGUI myBar = null;
 		try
 		{
 			fieldSelected = comboBoxSelectInfo.SelectedIndex;
@@ -462,11 +462,11 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 					int[] pkx={_intPKCol};
 					_exr.PKCols = pkx;
 				}
-			sp1 = new LANBEREX_ProgressBarGUI();
-			sp1.Minimum=0;
-			sp1.Maximum = endRow;
-			sp1.Step = 1;
-			sp1.Show();
+			myBar = new LANBEREX_ProgressBarGUI();
+			myBar.Minimum=0;
+			myBar.Maximum = endRow;
+			myBar.Step = 1;
+			myBar.Show();
 			int countOfChanges = 0;
 			int countOfFailedChanges = 0;
 			multiList1.Clear();
@@ -475,7 +475,7 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 			// Rows are walked from the start row up to endRow.
 			for(int i=startRow;i<(endRow+1);i++)
 			{
-				sp1.Value=i;
+				myBar.Value=i;
 				
 				columnData1=_exr.GetValue("A"+i.ToString()).ToString().ToUpper();
 				columnData2=_exr.GetValue("B"+i.ToString()).ToString().ToUpper();
@@ -536,9 +536,9 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 									try
 									{
-										float foo;
-										foo=Convert.ToSingle(columnData2);
-										myLANBEREX_Bin.setAvgCost(foo);
+										float myCost;
+										myCost=Convert.ToSingle(columnData2);
+										myLANBEREX_Bin.setAvgCost(myCost);
 										countOfChanges++;
 									}
 									catch(Exception)
@@ -554,12 +554,12 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 									try
 									{
-										short foo;
+										short myInt16;
 										// Quantity-type values must fit a short, -32768 to 32767;
 										// decimals or larger numbers are reported as invalid
 										// rather than rounded.
-										foo=System.Int16.Parse(columnData2);
-										myLANBEREX_Bin.setQty(foo);
+										myInt16=System.Int16.Parse(columnData2);
+										myLANBEREX_Bin.setQty(myInt16);
 										countOfChanges++;
 									}
 									catch(Exception)
@@ -575,10 +575,10 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 									try
 									{
-										short foo;
-										foo=System.Int16.Parse(columnData2);
+										short myInt16;
+										myInt16=System.Int16.Parse(columnData2);
 										// Year-to-date is stored in slot 0 of the year figures.
-										myLANBEREX_Bin.setYear(0, foo);
+										myLANBEREX_Bin.setYear(0, myInt16);
 										countOfChanges++;
 									}
 									catch(Exception)
@@ -594,9 +594,9 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 									try
 									{
-										short foo;
-										foo=System.Int16.Parse(columnData2);
-										myLANBEREX_Bin.setMin(foo);
+										short myInt16;
+										myInt16=System.Int16.Parse(columnData2);
+										myLANBEREX_Bin.setMin(myInt16);
 										countOfChanges++;
 									}
 									catch(Exception)
@@ -612,9 +612,9 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 								try
 									{
-										short foo;
-										foo=System.Int16.Parse(columnData2);
-										myLANBEREX_Bin.setMax(foo);
+										short myInt16;
+										myInt16=System.Int16.Parse(columnData2);
+										myLANBEREX_Bin.setMax(myInt16);
 										countOfChanges++;
 									}
 									catch
@@ -630,9 +630,9 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 								{
 								try
 									{
-										short foo;
-										foo=System.Int16.Parse(columnData2);
-										myLANBEREX_Bin.setOrderQty(foo);
+										short myInt16;
+										myInt16=System.Int16.Parse(columnData2);
+										myLANBEREX_Bin.setOrderQty(myInt16);
 										countOfChanges++;
 									}
 									catch
@@ -701,7 +701,7 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 			LANBEREX_Part.closeFile();
 			LANBEREX_Bin.closeFile();
 			
-			sp1.Dispose();
+			myBar.Dispose();
 			// The form is hidden, not closed, before the results are handed to the callback with
 			// the chosen field index.
 			this.Hide();
@@ -715,11 +715,11 @@ public class LANBEREX_SelectiveImportInfoFromExcel : Form
 		{
 			this.Cursor = Cursors.Default;
 			// The files, the reader and the bar opened for the run are released.
-			if (sp1!=null)
+			if (myBar!=null)
 			{
 				LANBEREX_Part.closeFile();
 				LANBEREX_Bin.closeFile();
-				sp1.Dispose();
+				myBar.Dispose();
 			}
 			if (_exr!=null)
 			{

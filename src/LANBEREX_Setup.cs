@@ -156,7 +156,7 @@ public class LANBEREX_Setup :Form
     internal Label labelCustom2;
     internal Label labelCustom1;
     internal TabControl tabControl1;
-    internal Button button1;
+    internal Button buttonNextField;
     public LANBEREX_Setup()
     {
         //
@@ -381,10 +381,10 @@ public class LANBEREX_Setup :Form
         // box so the user can shorten it.
         if ((editPassword.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The password you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The password you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editPassword.Text = buttonSave.Enabled ? LANBEREX_Files.Password : "";
             } //if
@@ -404,14 +404,14 @@ public class LANBEREX_Setup :Form
 
     private void  editFolder_leave(Object source, EventArgs e)
     {
-        int response;
+        DialogResult response;
 
         // The folder must already exist when the user leaves the field. Backup folders and mapped
         // network drives have to be set up before they are entered here.
         if (!((System.IO.Directory.Exists(editFolder.Text.Trim()))))
         {
-            response = (Int32)(MessageBox.Show("The folder name you typed does not exist. \n\nIf you are trying access a backup folder, please create the backup folder first and then change your folder setting second.  \n\nIf you are trying to access a folder on a network drive,please map the network drive first and then change your folder setting second.  \n\nDo you want your folder setting changed back to the previous value?", "Folder does not exist", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The folder name you typed does not exist. \n\nIf you are trying access a backup folder, please create the backup folder first and then change your folder setting second.  \n\nIf you are trying to access a folder on a network drive,please map the network drive first and then change your folder setting second.  \n\nDo you want your folder setting changed back to the previous value?", "Folder does not exist", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editFolder.Text = LANBEREX_Files.Directory;
             } //if
@@ -438,10 +438,10 @@ public class LANBEREX_Setup :Form
         // the stored value or kept with focus returned. Shorter text is trimmed.
         if ((editPricefile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editPricefile.Text = LANBEREX_Files.PriceName;
             } //if
@@ -460,10 +460,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editQdiscfile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The quantity discount file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The quantity discount file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editQdiscfile.Text = LANBEREX_Files.QdiscName;
             } //if
@@ -482,10 +482,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editSuperfile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The Super file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The Super file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editSuperfile.Text = LANBEREX_Files.SuperName;
             } //if
@@ -504,10 +504,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editAfterfile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The After file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The After file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editAfterfile.Text = LANBEREX_Files.AfterName;
             } //if
@@ -526,10 +526,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editInverfile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The Inver file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The Inver file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editInverfile.Text = LANBEREX_Files.InverName;
             } //if
@@ -548,10 +548,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editStockfile.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The Stock file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The Stock file name you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editStockfile.Text = LANBEREX_Files.StockName;
             } //if
@@ -570,10 +570,10 @@ public class LANBEREX_Setup :Form
     {
         if ((editDealerPortpath.Text.Length) > 60)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The DealerPort path you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The DealerPort path you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editDealerPortpath.Text = LANBEREX_Files.DealerPortDrive;
             } //if
@@ -593,10 +593,10 @@ public class LANBEREX_Setup :Form
         // The company name allows 80 characters, more than the file name fields.
         if ((editCompanyname.Text.Length) > 80)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The Company name you typed is longer than 80 characters.  Do you want it changed to the previous value?", "Company Name Too Long", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The Company name you typed is longer than 80 characters.  Do you want it changed to the previous value?", "Company Name Too Long", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editCompanyname.Text = LANBEREX_Files.CompanyName.Trim();
             } //if
@@ -617,10 +617,10 @@ public class LANBEREX_Setup :Form
         // the right to exactly 6 characters, so shorter entries are stored as fixed-width fields.
         if ((editDealernumber.Text.Trim().Length) > 6)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The Dealer number cannot be longer than 6 characters.  Do you want it changed to the previous value?", "Dealer Number Error", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The Dealer number cannot be longer than 6 characters.  Do you want it changed to the previous value?", "Dealer Number Error", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editDealernumber.Text = LANBEREX_Files.DealerNumber.Trim();
             } //if
@@ -649,10 +649,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit1r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(0));
             } //if
@@ -680,10 +680,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit1n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(0));
             } //if
@@ -702,10 +702,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit1d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(0));
             } //if
@@ -724,10 +724,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit1p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(0));
             } //if
@@ -748,10 +748,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit2r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(1));
             } //if
@@ -775,10 +775,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit2n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(1));
             } //if
@@ -797,10 +797,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit2d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(1));
             } //if
@@ -819,10 +819,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit2p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(1));
             } //if
@@ -843,10 +843,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit3r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(2));
             } //if
@@ -870,10 +870,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit3n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(2));
             } //if
@@ -892,10 +892,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit3d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(2));
             } //if
@@ -914,10 +914,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit3p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(2));
             } //if
@@ -938,10 +938,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit4r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(3));
             } //if
@@ -965,10 +965,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit4n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(3));
             } //if
@@ -987,10 +987,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit4d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(3));
             } //if
@@ -1009,10 +1009,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit4p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(3));
             } //if
@@ -1033,10 +1033,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit5r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(4));
             } //if
@@ -1060,10 +1060,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit5n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(4));
             } //if
@@ -1082,10 +1082,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit5d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(4));
             } //if
@@ -1104,10 +1104,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit5p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(4));
             } //if
@@ -1128,10 +1128,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit6r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(5));
             } //if
@@ -1155,10 +1155,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit6n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(5));
             } //if
@@ -1177,10 +1177,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit6d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(5));
             } //if
@@ -1199,10 +1199,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit6p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(5));
             } //if
@@ -1223,10 +1223,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit7r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(6));
             } //if
@@ -1250,10 +1250,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit7n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(6));
             } //if
@@ -1272,10 +1272,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit7d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(6));
             } //if
@@ -1294,10 +1294,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit7p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(6));
             } //if
@@ -1318,10 +1318,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit8r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(7));
             } //if
@@ -1345,10 +1345,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit8n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(7));
             } //if
@@ -1367,10 +1367,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit8d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(7));
             } //if
@@ -1389,10 +1389,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit8p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(7));
             } //if
@@ -1413,10 +1413,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit9r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(8));
             } //if
@@ -1440,10 +1440,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit9n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(8));
             } //if
@@ -1462,10 +1462,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException)
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit9d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(8));
             } //if
@@ -1484,10 +1484,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit9p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(8));
             } //if
@@ -1511,10 +1511,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit10r.Text = FloatWtoString(2, LANBEREX_Files.getCustomR(9));
             } //if
@@ -1538,10 +1538,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit10n.Text = FloatWtoString(1, LANBEREX_Files.getCustomPercent(9));
             } //if
@@ -1560,10 +1560,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit10d.Text = FloatWtoString(1, LANBEREX_Files.getCustomDivisor(9));
             } //if
@@ -1582,10 +1582,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 edit10p.Text = FloatWtoString(2, LANBEREX_Files.getCustomFlat(9));
             } //if
@@ -1604,10 +1604,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editMinimum.Text = FloatWtoString(2, LANBEREX_Files.getMinimumPrice());
             } //if
@@ -1626,10 +1626,10 @@ public class LANBEREX_Setup :Form
         } //try
         catch (FormatException )
         {
-            int response;
+            DialogResult response;
 
-            response = (Int32)(MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo));
-            if (response == (Int32)DialogResult.Yes)
+            response = MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid", MessageBoxButtons.YesNo);
+            if (response == DialogResult.Yes)
             {
                 editRounding.Text = FloatWtoString(2, LANBEREX_Files.getRoundCents());
             } //if
@@ -1644,7 +1644,7 @@ public class LANBEREX_Setup :Form
     /// The form's AcceptButton has zero size and no tab stop, so pressing Enter in any field lands
     /// here and moves focus to the next field in entry order instead of closing the form.
     /// </summary>
-    private void  button1_click(Object source, EventArgs e)
+    private void  buttonNextField_click(Object source, EventArgs e)
     {
         if ((checkBoxSecurity.Focused))
         {
@@ -1937,7 +1937,7 @@ public class LANBEREX_Setup :Form
         {
             edit1r.Focus();
         } //if
-    } //button1_click
+    } //buttonNextField_click
 
     /// <summary>
     /// The Retail preset selects list-based pricing and fills every tier with 100/100 and no flat
@@ -2198,7 +2198,7 @@ public class LANBEREX_Setup :Form
         System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(LANBEREX_Setup));
         this.buttonQuit = new Button();
         this.buttonSave = new Button();
-        this.button1 = new Button();
+        this.buttonNextField = new Button();
         this.tabPage1 = new TabPage();
         this.comboBoxDealerType = new ComboBox();
         this.editQdiscfile = new TextBox();
@@ -2366,14 +2366,14 @@ public class LANBEREX_Setup :Form
         this.buttonSave.TabIndex = 1;
         this.buttonSave.Text = "Save changes";
         this.buttonSave.Click += new EventHandler(this.buttonSave_click);
-        this.button1.FlatStyle = FlatStyle.System;
-        this.button1.Location = new Point(468, 428);
-        this.button1.Name = "button1";
-        this.button1.Size = new Size(0, 0);
-        this.button1.TabIndex = 3;
-        this.button1.TabStop = false;
-        this.button1.Text = "button1";
-        this.button1.Click += new EventHandler(this.button1_click);
+        this.buttonNextField.FlatStyle = FlatStyle.System;
+        this.buttonNextField.Location = new Point(468, 428);
+        this.buttonNextField.Name = "buttonNextField";
+        this.buttonNextField.Size = new Size(0, 0);
+        this.buttonNextField.TabIndex = 3;
+        this.buttonNextField.TabStop = false;
+        this.buttonNextField.Text = "button1";
+        this.buttonNextField.Click += new EventHandler(this.buttonNextField_click);
         this.tabPage1.Controls.Add(this.comboBoxDealerType);
         this.tabPage1.Controls.Add(this.editQdiscfile);
         this.tabPage1.Controls.Add(this.labelQtyDiscountfile);
@@ -3518,10 +3518,10 @@ public class LANBEREX_Setup :Form
         this.tabControl1.TabIndex = 0;
         this.tabControl1.Text = "tabControl1";
         this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
-        this.AcceptButton = this.button1;
+        this.AcceptButton = this.buttonNextField;
         this.AutoScaleBaseSize = new Size(5, 13);
         this.ClientSize = new Size(534, 453);
-        this.Controls.Add(this.button1);
+        this.Controls.Add(this.buttonNextField);
         this.Controls.Add(this.buttonQuit);
         this.Controls.Add(this.buttonSave);
         this.Controls.Add(this.tabControl1);
