@@ -729,7 +729,7 @@ public class LANBEREX_Files
     }
     private static string shipTo = "";
 
-    #region read and write his setup file
+    #region read and write the setup file
 
     public static int FontSize
     {
