@@ -287,8 +287,7 @@ public class LANBEREX_Edit : Form {
 		if (rememberChanges) {
 			if ( ! WindowState.Equals(FormWindowState.Maximized) & 
 			 !WindowState.Equals(FormWindowState.Minimized)) {
-				Point currLocation = DesktopLocation;
-				LANBEREX_Files.setRegLocationXYEdit(currLocation.X, DesktopLocation.Y);
+				LANBEREX_Files.setRegLocationXYEdit(DesktopLocation.X, DesktopLocation.Y);
 			}
 		}
 	}

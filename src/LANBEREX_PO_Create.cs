@@ -53,7 +53,7 @@ public class LANBEREX_PO_Create : Form
 	}
 
 
-	public LANBEREX_PO_Create(LANBEREX inLANBEREX, string inPO, bool inDealerPort, bool inIBatch30, string inDealerNumber, string inAccessPassword, bool inPrintConfirmation, bool inDoDeleteOrders, int inPriShipCode, int inSecShipCode, string inProcessCode, string inShipTo, string inOrderType, string SPMessage1, string SPMessage2, string inMessage)
+	public LANBEREX_PO_Create(LANBEREX inLANBEREX, string inPO, bool inDealerPort, bool inIBatch30, string inDealerNumber, string inAccessPassword, bool inPrintConfirmation, bool inDoDeleteOrders, int inPriShipCode, int inSecShipCode, string inProcessCode, string inShipTo, string inOrderType, string inSPMessage1, string inSPMessage2, string inMessage)
 
 	{
 		InitializeComponent();
@@ -106,8 +106,8 @@ public class LANBEREX_PO_Create : Form
 		comboBoxProcessCode.SelectedIndex = ProcessCode;
 		editShipTo.Text = inShipTo;
 		editOrderType.Text = inOrderType;
-		editSPMessage1.Text = SPMessage1;
-		editSPMessage2.Text = SPMessage2;
+		editSPMessage1.Text = inSPMessage1;
+		editSPMessage2.Text = inSPMessage2;
 		labelMessage.Text = inMessage;
 	}
 
